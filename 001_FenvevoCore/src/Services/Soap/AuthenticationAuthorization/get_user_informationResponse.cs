@@ -1,0 +1,48 @@
+namespace Fenvevo.Core.Services.Soap.AuthenticationAuthorization {
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+
+    [System.SerializableAttribute()]
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.jalrovikmita.com/ws/km-wsdl/security/authentication_authoriza" +
+        "tion")]
+
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
+
+    public class get_user_informationResponse {
+        
+        private USER_INFORMATION_ENTRY user_informationField;
+        
+        private RESULT_CODE_TYPE resultField;
+
+        /// <remarks/>
+        public USER_INFORMATION_ENTRY user_information {
+
+            get {
+                return this.user_informationField;
+            }
+
+            set {
+                this.user_informationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public RESULT_CODE_TYPE result {
+
+            get {
+                return this.resultField;
+            }
+
+            set {
+                this.resultField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,48 @@
+namespace Fenvevo.Core.Services.Soap.AuthenticationAuthorization {
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+
+    [System.SerializableAttribute()]
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.jalrovikmita.com/ws/km-wsdl/security/authentication_authoriza" +
+        "tion")]
+
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
+
+    public class login_systemResponse {
+        
+        private USERTOKEN_ENTRY usertokenField;
+        
+        private RESULT_CODE_TYPE resultField;
+
+        /// <remarks/>
+        public USERTOKEN_ENTRY usertoken {
+
+            get {
+                return this.usertokenField;
+            }
+
+            set {
+                this.usertokenField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public RESULT_CODE_TYPE result {
+
+            get {
+                return this.resultField;
+            }
+
+            set {
+                this.resultField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,33 @@
+namespace Fenvevo.Core.Services.Soap.JobOperation.StoredDataOperation
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.jalrovikmita.com/ws/km-wsdl/job/stored_data_operation")]
+    [System.SerializableAttribute()]
+    public partial class SILENT_MODE_TYPE_CAPABILITY_ENTRY {
+        
+        private SILENT_MODE_TYPE[] silent_modeField;
+        
+        private READ_WRITE_TYPE read_writeField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("silent_mode")]
+        public SILENT_MODE_TYPE[] silent_mode {
+            get {
+                return this.silent_modeField;
+            }
+            set {
+                this.silent_modeField = value;
+            }
+        }
+        
+        public READ_WRITE_TYPE read_write {
+            get {
+                return this.read_writeField;
+            }
+            set {
+                this.read_writeField = value;
+            }
+        }
+    }
+}

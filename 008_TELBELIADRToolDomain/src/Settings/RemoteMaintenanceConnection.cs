@@ -1,0 +1,26 @@
+using System;
+
+namespace TELBELIA.DRTool.Domain.Settings
+{
+    [Serializable()]
+    public enum RemoteMaintenanceConnectionMode
+    {
+        /// <summary>
+        /// ManageAndCollectData allows remote management; CollectData only gathers data.
+        /// </summary>
+        ManageAndCollectData,
+        CollectData
+    }
+
+    [Serializable()]
+    public class RemoteMaintenanceConnection
+    {
+        public RemoteMaintenanceConnectionMode Mode { get; set; }
+        public bool AutomaticallySwitchToMonitor { get; set; }
+        /// <summary>
+        /// Time before switching to monitor; applies when AutomaticallySwitchToMonitor is set. The
+        /// unit is set by the code that uses it.
+        /// </summary>
+        public int SwitchToMonitorTime { get; set; }
+    }
+}
