@@ -18,5 +18,6 @@ namespace TELBELIA.DRTool.Api.DataContracts
         internalerror
         , [XmlEnum("not-allowed")]
         NotAllowed
+        , Success = success
     }
 }

@@ -7,7 +7,6 @@ using Fenvevo.Core.Adaptors.Snmp;
 using Fenvevo.Device.Controllers.DeviceController;
 using Fenvevo.Device.Controllers.RestartDeviceController;
 using TELBELIA.DRTool.Domain.Discovery;
-using Logger = TELBELIA.DRTool.Common.Logger;
 
 namespace TELBELIA.DRTool.BusinessLogic
 {

@@ -1,7 +1,6 @@
 using TELBELIA.DRTool.BusinessLogic.TestConnection.Abstract;
 using Fenvevo.Core.Security.Protection;
 using TELBELIA.DRTool.Domain.Settings;
-using Logger = TELBELIA.DRTool.Common.Logger;
 
 namespace TELBELIA.DRTool.BusinessLogic.TestConnection
 {

@@ -9,7 +9,6 @@ using TELBELIA.DRTool.BusinessLogic.TestConnection.Abstract;
 using TELBELIA.DRTool.Domain.AppSection;
 using TELBELIA.DRTool.Domain.Diagnostic;
 using TELBELIA.DRTool.Domain.Settings;
-using Logger = TELBELIA.DRTool.Common.Logger;
 
 namespace TELBELIA.DRTool.BusinessLogic.TestConnection
 {

@@ -11,6 +11,15 @@ namespace TELBELIA.DRTool.Domain.Discovery
         ByHost,
         ByAddress,
         ByRange,
+
+        // Names the wizard uses for the same modes.
+        SUBNET = LocalNetwork,
+        HOST = ByHost,
+        HostName = ByHost,
+        IP = ByAddress,
+        IpAddress = ByAddress,
+        IPRANGE = ByRange,
+        IpAddressRange = ByRange,
     }
 
     public class DiscoveryMethods

@@ -75,7 +75,7 @@ namespace Fenvevo.Core.Adaptors.Soap
 			proxyCodeCompileUnit.Namespaces.Add(proxyCodeNamespace);
 			ServiceDescriptionImportWarnings proxyWarningsStatus = proxyImport.Import(proxyCodeNamespace,proxyCodeCompileUnit);
 
-			if (proxyWarningsStatus == ServiceDescriptionImportWarnings.None)
+			if (proxyWarningsStatus == 0)
 			{
 				StringWriter proxyStringWriter = new StringWriter(System.Globalization.CultureInfo.CurrentCulture);
 				CSharpCodeProvider proxyCSharpCodeProvider = new CSharpCodeProvider();

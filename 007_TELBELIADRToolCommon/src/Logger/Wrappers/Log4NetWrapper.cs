@@ -11,7 +11,7 @@ namespace TELBELIA.DRTool.Common.Logger.Wrappers {
     /// <summary>
     /// wrapper for Log4Net
     /// </summary>
-    internal class Log4NetWrapper : ILogger {
+    internal class Log4NetWrapper : Abstract.ILogger {
 
         #region fields
 

@@ -1,0 +1,1 @@
+global using Logger = TELBELIA.DRTool.Common.Logger;

@@ -1,0 +1,14 @@
+#!/bin/sh
+# Builds DRTool.exe and the tests, runs the tests under Mono and ends with "N passed, N failed".
+cd "$(dirname "$0")"
+dotnet build tests/DRTool.Tests.csproj -nologo -v q || exit 1
+runner=$(ls "$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+mkdir -p .run
+xvfb-run -a mono "$runner" tests/bin/Debug/net48/DRTool.Tests.dll -noshadow -xml .run/results.xml
+status=$?
+python3 - <<'PY'
+import xml.etree.ElementTree as E
+a = E.parse('.run/results.xml').getroot().findall('assembly')
+print(f"{sum(int(x.get('passed')) for x in a)} passed, {sum(int(x.get('failed')) + int(x.get('errors', 0)) for x in a)} failed")
+PY
+exit $status

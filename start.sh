@@ -1,0 +1,7 @@
+#!/bin/sh
+# Starts DRTool under Mono; under xvfb-run where there is no display.
+cd "$(dirname "$0")"
+dotnet build DRTool.csproj -nologo -v q || exit 1
+export MONO_IOMAP=all
+if [ -z "$DISPLAY" ]; then exec xvfb-run -a mono bin/Debug/net48/DRTool.exe "$@"; fi
+exec mono bin/Debug/net48/DRTool.exe "$@"
