@@ -1,0 +1,168 @@
+#!/usr/bin/env python3
+"""Stand-in for the SOAP web services of one network printer (the device DRTool manages):
+login (authentication_authorization: login_system), device settings (get/set_network_setting)
+and device control (restart_device, restart_network), SOAP 1.2 over plain HTTP on <address>:9090.
+
+The device's state (administrator account, network settings, boot time) is a JSON file that the
+SNMP side reads too; a set value is kept there and read back, and a restart makes the device stop
+answering for a few seconds and come back with a new boot time (its SNMP up time starts again).
+
+    soap_device.py <address> <state.json> [--port 9090]
+"""
+import argparse
+import json
+import os
+import secrets
+import threading
+import time
+import xml.etree.ElementTree as ET
+from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
+
+ENVELOPE = 'http://www.w3.org/2003/05/soap-envelope'
+RESTART_SECONDS = 4
+
+
+def local(tag):
+    return tag.rsplit('}', 1)[-1]
+
+
+def to_dict(element):
+    """Element tree to nested dicts by local name; a leaf gives its text."""
+    if len(element) == 0:
+        return element.text or ''
+    return {local(child.tag): to_dict(child) for child in element}
+
+
+def add_elements(parent, namespace, values):
+    for name, value in values.items():
+        child = ET.SubElement(parent, '{%s}%s' % (namespace, name))
+        if isinstance(value, dict):
+            add_elements(child, namespace, value)
+        else:
+            child.text = str(value)
+
+
+def merge(target, values):
+    for name, value in values.items():
+        if isinstance(value, dict) and isinstance(target.get(name), dict):
+            merge(target[name], value)
+        else:
+            target[name] = value
+
+
+class Device:
+    def __init__(self, state_file):
+        self.state_file = state_file
+        self.lock = threading.Lock()
+        self.tokens = set()
+        self.down_until = 0.0
+
+    def load(self):
+        with open(self.state_file) as f:
+            return json.load(f)
+
+    def save(self, state):
+        temp = self.state_file + '.tmp'
+        with open(temp, 'w') as f:
+            json.dump(state, f, indent=2)
+        os.replace(temp, self.state_file)
+
+    def restart(self):
+        """Goes down now, and comes back after a while with a new boot time and no logins."""
+        def come_back():
+            time.sleep(RESTART_SECONDS)
+            with self.lock:
+                state = self.load()
+                state['boot_time'] = time.time()
+                self.save(state)
+                self.tokens.clear()
+        self.down_until = time.time() + RESTART_SECONDS
+        threading.Thread(target=come_back, daemon=True).start()
+
+
+class Fault(Exception):
+    pass
+
+
+class Handler(BaseHTTPRequestHandler):
+    device = None
+
+    def log_message(self, *args):
+        pass
+
+    def do_POST(self):
+        if time.time() < self.device.down_until:
+            self.close_connection = True
+            return
+        request = ET.fromstring(self.rfile.read(int(self.headers.get('Content-Length', 0))))
+        header = request.find('{%s}Header' % ENVELOPE)
+        token = next((e.text for e in header.iter() if local(e.tag) == 'token'), None) if header is not None else None
+        operation = request.find('{%s}Body' % ENVELOPE)[0]
+        namespace, name = operation.tag[1:].split('}')
+        try:
+            with self.device.lock:
+                if name != 'login_system' and token not in self.device.tokens:
+                    raise Fault('Invalid token')
+                handler = getattr(self, 'op_' + name, None)
+                if handler is None:
+                    raise Fault('Unknown operation ' + name)
+                result = handler(to_dict(operation) if len(operation) else {})
+            response = ET.Element('{%s}%sResponse' % (namespace, name))
+            add_elements(response, namespace, result)
+            self.reply(200, response)
+        except Fault as fault:
+            element = ET.Element('{%s}Fault' % ENVELOPE)
+            ET.SubElement(element, 'faultcode').text = 'env:Sender'
+            ET.SubElement(element, 'faultstring').text = str(fault)
+            self.reply(500, element)
+
+    def reply(self, status, body_element):
+        envelope = ET.Element('{%s}Envelope' % ENVELOPE)
+        ET.SubElement(envelope, '{%s}Body' % ENVELOPE).append(body_element)
+        data = ET.tostring(envelope, encoding='utf-8', xml_declaration=True)
+        self.send_response(status)
+        self.send_header('Content-Type', 'application/soap+xml; charset=utf-8')
+        self.send_header('Content-Length', str(len(data)))
+        self.end_headers()
+        self.wfile.write(data)
+
+    def op_login_system(self, params):
+        admin = self.device.load()['admin']
+        if params.get('userid') != admin['login'] or params.get('password', '') != admin['password']:
+            return {'result': 'FAILURE'}
+        token = secrets.token_hex(16)
+        self.device.tokens.add(token)
+        return {'usertoken': {'encode': 'NONE', 'token': token}, 'result': 'SUCCESS'}
+
+    def op_get_network_setting(self, params):
+        kind = params['type'].lower()
+        return {'result': 'SUCCESS', 'information': {kind: self.device.load()['network'][kind]}}
+
+    def op_set_network_setting(self, params):
+        kind = params['type'].lower()
+        state = self.device.load()
+        merge(state['network'][kind], params['information'][kind])
+        self.device.save(state)
+        return {'result': 'SUCCESS'}
+
+    def op_restart_device(self, params):
+        self.device.restart()
+        return {'result': 'SUCCESS'}
+
+    def op_restart_network(self, params):
+        self.device.restart()
+        return {'result': 'SUCCESS'}
+
+
+def main():
+    parser = argparse.ArgumentParser()
+    parser.add_argument('address')
+    parser.add_argument('state')
+    parser.add_argument('--port', type=int, default=9090)
+    args = parser.parse_args()
+    Handler.device = Device(args.state)
+    ThreadingHTTPServer((args.address, args.port), Handler).serve_forever()
+
+
+if __name__ == '__main__':
+    main()
