@@ -11,7 +11,11 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
     VERSION_1 = NetSnmp.SNMP_VERSION_1,
     VERSION_2c = NetSnmp.SNMP_VERSION_2c,
     VERSION_2u = NetSnmp.SNMP_VERSION_2u,
-    VERSION_3 = NetSnmp.SNMP_VERSION_3
+    VERSION_3 = NetSnmp.SNMP_VERSION_3,
+    SNMP_VERSION_V1 = VERSION_1,
+    SNMP_VERSION_V2c = VERSION_2c,
+    SNMP_VERSION_V3 = VERSION_3,
+    SNMP_VERSION_V2C_MH = 4
   }
 
   /// <summary>
@@ -47,7 +51,10 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
   {
     NoAuthNoPriv = 1,
     AuthNoPriv = 2,
-    AuthPriv = 3
+    AuthPriv = 3,
+    noAuthNoPriv = NoAuthNoPriv,
+    authNoPriv = AuthNoPriv,
+    authPriv = AuthPriv
   }
 
   /// <summary>
@@ -71,7 +78,9 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
   public enum PrivProtocol : int
   {
     DES = 2,
-    AES = 4
+    AES = 4,
+    S_DES = DES,
+    S_AES_128 = AES
   }
 
   /// <summary>
@@ -87,6 +96,9 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
     Error,
     ConnectionProblem,
     AuthenticationFailed,
-    BadProtocol
+    BadProtocol,
+    SEC_E_OK = Success,
+    Succeed = Success,
+    Failed = Error
   }
 }

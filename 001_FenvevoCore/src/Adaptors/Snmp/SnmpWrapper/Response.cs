@@ -119,7 +119,7 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
 
 				// Error message.
 				this._errorMessage = "Error in packet. Reason: ";
-				this._errorMessage += this.SnmpErrstring(p.errstat);
+				this._errorMessage += this.SnmpErrstring((int)p.errstat);
 
 				if (p.errindex != 0)
 				{
@@ -256,7 +256,7 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
 		/// <returns>Error Variable index</returns>
 		public int getErrorIndex()
 		{
-			return this._pdu.errindex;
+			return (int)this._pdu.errindex;
 		}
 
 		/// <summary>
@@ -265,7 +265,7 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
 		/// <returns>Request ID</returns>
 		public int getRequestID()
 		{
-			return this._pdu.reqid;
+			return (int)this._pdu.reqid;
 		}
 
 		/// <summary>
@@ -274,7 +274,7 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
 		/// <returns>Error status</returns>
 		public int getErrorStatus()
 		{
-			return this._pdu.errstat;
+			return (int)this._pdu.errstat;
 		}
 	}
 

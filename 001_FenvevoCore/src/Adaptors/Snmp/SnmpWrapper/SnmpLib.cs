@@ -10,16 +10,16 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
   [StructLayout( LayoutKind.Sequential )]
   internal struct snmp_pdu
   {
-    internal int version;
+    internal long version;
     internal int command; /* Type of this PDU */
-    internal int reqid; /* Request id - note: not incremented on retries */
-    internal int msgid; /* Message id for V3 messages note: incremented for each retry */
-    internal int transid; /* Unique ID for incoming transactions */
-    internal int sessid; /* Session id for AgentX messages */
-    internal int errstat; /* Error status (non_repeaters in GetBulk) */
-    internal int errindex; /* Error index (max_repetitions in GetBulk) */
-    internal UInt32 time; /* Uptime */
-    internal UInt32 flags;
+    internal long reqid; /* Request id - note: not incremented on retries */
+    internal long msgid; /* Message id for V3 messages note: incremented for each retry */
+    internal long transid; /* Unique ID for incoming transactions */
+    internal long sessid; /* Session id for AgentX messages */
+    internal long errstat; /* Error status (non_repeaters in GetBulk) */
+    internal long errindex; /* Error index (max_repetitions in GetBulk) */
+    internal ulong time; /* Uptime */
+    internal ulong flags;
     internal int securityModel;
     internal int securityLevel; /* noAuthNoPriv, authNoPriv, authPriv */
     internal int msgParseModel;
@@ -42,8 +42,8 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
     /** Trap information */
     internal IntPtr enterprise; /* System Object Identifier */
     internal IntPtr enterprise_length; /* Length of enterprise */
-    internal int trap_type; /* trap type */
-    internal int specific_type; /* specific type */
+    internal long trap_type; /* trap type */
+    internal long specific_type; /* specific type */
     /// <summary>
     /// Holds exactly 4 bytes, an IPv4 agent address.
     /// </summary>
