@@ -604,6 +604,7 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
         private void listeningRoutine()
         {
             IntPtr pBlock = Marshal.AllocHGlobal(4);
+            Marshal.WriteInt32(pBlock, 0);
             IntPtr pTval = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(timeval)));
             IntPtr pSet = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(fd_set)));
             IntPtr pWriteSet = Marshal.AllocHGlobal(4);
@@ -653,7 +654,7 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
 
                         // Winsock ignores the first select argument, so passing 0 is acceptable
                         // here.
-                        readfd = select(readfd, pSet, IntPtr.Zero, IntPtr.Zero, pTval);
+                        readfd = select(Marshal.ReadInt32(pBlock), pSet, IntPtr.Zero, IntPtr.Zero, pTval);
                         if (readfd >= 0)
                         {
                             lock (sessionLock)
@@ -881,12 +882,12 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
                 IntPtr passPhrase = Marshal.StringToHGlobalAnsi(value);
                 // The key buffer is 32 bytes and length goes in as 32; generate_Ku writes the real
                 // key length back into it, and that many bytes are copied into securityAuthKey.
-                IntPtr key = Marshal.AllocHGlobal(32); /* See below. */
+                IntPtr key = Marshal.AllocHGlobal(64); /* See below. */
                 /*
                  * Length of key in bytes
                  */
                 IntPtr length = Marshal.AllocHGlobal(IntPtr.Size);
-                Marshal.WriteIntPtr(length, (IntPtr) (32));
+                Marshal.WriteIntPtr(length, (IntPtr) (64)); /* USM_AUTH_KU_LEN of Net-SNMP 5.9 */
                 // The key is derived with the authentication protocol, so MD5 is set when none was
                 // chosen.
                 if (_session.securityAuthProto == IntPtr.Zero)
@@ -928,12 +929,12 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
                     return;
                 }
                 IntPtr passPhrase = Marshal.StringToHGlobalAnsi(value);
-                IntPtr key = Marshal.AllocHGlobal(32); /* See below. */
+                IntPtr key = Marshal.AllocHGlobal(64); /* See below. */
                 /*
                  * Length of key in bytes
                  */
                 IntPtr length = Marshal.AllocHGlobal(IntPtr.Size);
-                Marshal.WriteIntPtr(length, (IntPtr) (32));
+                Marshal.WriteIntPtr(length, (IntPtr) (64)); /* USM_AUTH_KU_LEN of Net-SNMP 5.9 */
                 // The privacy key is also derived from the authentication protocol, so MD5 is set
                 // when none is set; DES is set as the privacy protocol when none is set.
                 if (_session.securityAuthProto == IntPtr.Zero)
@@ -976,7 +977,7 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
         /// </summary>
         public static void Initialize()
         {
-            NetSnmp.winsock_startup();
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT) NetSnmp.winsock_startup();
 
             // These data-store flags are set before init_snmp so they are in effect when the
             // library initializes: no persistent state is loaded or saved and no config files are
@@ -1009,7 +1010,7 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
         {
             // Shutdown netsnmp operations.
             NetSnmp.snmp_shutdown("Ruthenia");
-            NetSnmp.winsock_cleanup();
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT) NetSnmp.winsock_cleanup();
         }
 
         /// <summary>
@@ -1152,12 +1153,12 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
         internal static IntPtr authProtocol2OID(AuthProtocol protocol)
         {
             int[] oid = { 1, 3, 6, 1, 6, 3, 10, 1, 1, 0 };
-            IntPtr pOid = Marshal.AllocHGlobal(oid.Length * 4);
+            IntPtr pOid = Marshal.AllocHGlobal(oid.Length * IntPtr.Size);
             for (int i = 0; i < oid.Length - 1; i++)
             {
-                Marshal.WriteInt32(pOid, i * 4, oid[i]);
+                Marshal.WriteIntPtr(pOid, i * IntPtr.Size, (IntPtr) oid[i]);
             }
-            Marshal.WriteInt32(pOid, (oid.Length - 1) * 4, (int) protocol);
+            Marshal.WriteIntPtr(pOid, (oid.Length - 1) * IntPtr.Size, (IntPtr) (int) protocol);
             return pOid;
         }
 
@@ -1167,12 +1168,12 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
         public static IntPtr privProtocol2OID(PrivProtocol protocol)
         {
             int[] oid = { 1, 3, 6, 1, 6, 3, 10, 1, 2, 0 };
-            IntPtr pOid = Marshal.AllocHGlobal(oid.Length * 4);
+            IntPtr pOid = Marshal.AllocHGlobal(oid.Length * IntPtr.Size);
             for (int i = 0; i < oid.Length - 1; i++)
             {
-                Marshal.WriteInt32(pOid, i * 4, oid[i]);
+                Marshal.WriteIntPtr(pOid, i * IntPtr.Size, (IntPtr) oid[i]);
             }
-            Marshal.WriteInt32(pOid, (oid.Length - 1) * 4, (int) protocol);
+            Marshal.WriteIntPtr(pOid, (oid.Length - 1) * IntPtr.Size, (IntPtr) (int) protocol);
             return pOid;
         }
 

@@ -23,6 +23,7 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
     internal int securityModel;
     internal int securityLevel; /* noAuthNoPriv, authNoPriv, authPriv */
     internal int msgParseModel;
+    internal long msgMaxSize; /* Net-SNMP 5.8 and later */
 
     internal IntPtr transport_data; /* Opaque pointer for storing data to be used by the
   * 				  * transport domain.  For example, the IPv4 domain will

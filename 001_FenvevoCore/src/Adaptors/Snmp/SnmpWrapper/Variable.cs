@@ -165,7 +165,7 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
           }
           else
           {
-            _stringValue = oidToString( _Var.val.objid, (IntPtr) (_Var.val_len.ToInt64() / 4) );
+            _stringValue = oidToString( _Var.val.objid, (IntPtr) (_Var.val_len.ToInt64() / 8) );
           }
         }
 
