@@ -1,5 +1,9 @@
 using System;
 using System.Windows.Forms;
+using Fenvevo.Core.Services.Configuration;
+using log4net.Config;
+using TELBELIA.DRTool.Common.Localizer;
+using TELBELIA.DRTool.Resources;
 
 namespace TELBELIA.DRTool
 {
@@ -13,6 +17,13 @@ namespace TELBELIA.DRTool
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            XmlConfigurator.Configure();
+            // The Core's start-up: its property store, then its directories, then the workspace.
+            Configuration.InitSharpDevelop();
+            Configuration.Initialize(Application.StartupPath);
+            Configuration.LoadWorkspace();
+            LocalizeManager.Init(StringResource.ResourceManager);
+            Application.Run(new MainForm());
         }
     }
 }

@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using TELBELIA.DRTool.Domain.Discovery;
+using TELBELIA.DRTool.Extension;
+using TELBELIA.DRTool.Resources;
+using TELBELIA.DRTool.Wizard.Presentation;
+
+namespace TELBELIA.DRTool
+{
+    /// <summary>
+    /// Main window: the tool strip with the jobs and the list of discovered devices.
+    /// </summary>
+    internal class MainForm : Form
+    {
+        private readonly ToolStrip _toolStrip = new ToolStrip();
+        private readonly ListView _listViewDevices = new ListView();
+
+        public MainForm()
+        {
+            Text = StringResource.MAIN_TITLE;
+            ClientSize = new Size(900, 500);
+            StartPosition = FormStartPosition.CenterScreen;
+
+            AddButton(StringResource.TOOLTIP_ADD_DEVICES, SearchPrintersClick);
+
+            _listViewDevices.Dock = DockStyle.Fill;
+            _listViewDevices.View = System.Windows.Forms.View.Details;
+            _listViewDevices.FullRowSelect = true;
+            _listViewDevices.HideSelection = false;
+            foreach (string header in new[]
+            {
+                StringResource.DEVICES_CONTROL_MODEL_HEADER,
+                StringResource.DEVICES_CONTROL_IP_HEADER,
+                StringResource.DEVICES_CONTROL_HOST_HEADER,
+                StringResource.DEVICES_CONTROL_MAC_ADDRESS_HEADER,
+                StringResource.DEVICES_CONTROL_SERIAL_NUMBER_HEADER,
+                StringResource.DEVICES_CONTROL_VENDOR_HEADER,
+                StringResource.DEVICES_CONTROL_REGISTRATION_HEADER,
+                StringResource.DEVICES_CONTROL_UPDATE_TIME_HEADER,
+            })
+            {
+                _listViewDevices.Columns.Add(header, 112);
+            }
+            Controls.AddRange(new Control[] { _listViewDevices, _toolStrip });
+        }
+
+        /// <summary>
+        /// Parameters of the last discovery wizard closed with Start; null before the first.
+        /// </summary>
+        public DiscoveryParams DiscoveryParams { get; private set; }
+
+        /// <summary>
+        /// The devices the user has selected in the list.
+        /// </summary>
+        public List<DiscoveredDeviceModel> SelectedDevices
+        {
+            get { return _listViewDevices.SelectedItems.Cast<ListViewItem>().Select(i => (DiscoveredDeviceModel)i.Tag).ToList(); }
+        }
+
+        /// <summary>
+        /// Shows the given devices in the list, one row each; a device not yet checked has empty status columns.
+        /// </summary>
+        public void ShowDevices(List<DiscoveredDeviceModel> devices)
+        {
+            _listViewDevices.BeginUpdate();
+            _listViewDevices.Items.Clear();
+            foreach (DiscoveredDeviceModel device in devices)
+            {
+                var item = new ListViewItem(new[]
+                {
+                    device.ModelName,
+                    device.IpAddress,
+                    device.HostName,
+                    device.MacAddress,
+                    device.SerialNumber,
+                    device.VendorName,
+                    device.Status == null ? string.Empty : device.Status.RegistrationStatus.GetLocolizedString(),
+                    device.Status == null ? string.Empty : device.Status.DetailedStatus.GetLocolizedString(),
+                });
+                item.Tag = device;
+                _listViewDevices.Items.Add(item);
+            }
+            _listViewDevices.EndUpdate();
+        }
+
+        private void AddButton(string text, EventHandler click)
+        {
+            var button = new ToolStripButton(text) { DisplayStyle = ToolStripItemDisplayStyle.Text, ToolTipText = text };
+            button.Click += click;
+            _toolStrip.Items.Add(button);
+        }
+
+        /// <summary>
+        /// Runs the discovery wizard, starting from the last parameters; Start keeps the new ones.
+        /// </summary>
+        private void SearchPrintersClick(object sender, EventArgs e)
+        {
+            using (var wizard = new MasterWizardPresentation(DiscoveryParams))
+            {
+                if (wizard.ShowDialog(this) == DialogResult.OK)
+                    DiscoveryParams = wizard.WizardModel.DiscoveryParams;
+            }
+        }
+    }
+}
