@@ -21,7 +21,7 @@ namespace TELBELIA.DRTool
         public MainForm()
         {
             Text = StringResource.MAIN_TITLE;
-            ClientSize = new Size(900, 500);
+            ClientSize = new Size(980, 500);
             StartPosition = FormStartPosition.CenterScreen;
 
             AddButton(StringResource.TOOLTIP_ADD_DEVICES, SearchPrintersClick);
@@ -42,7 +42,7 @@ namespace TELBELIA.DRTool
                 StringResource.DEVICES_CONTROL_UPDATE_TIME_HEADER,
             })
             {
-                _listViewDevices.Columns.Add(header, 112);
+                _listViewDevices.Columns.Add(header, 120);
             }
             Controls.AddRange(new Control[] { _listViewDevices, _toolStrip });
         }
