@@ -8,7 +8,6 @@ using System.Data;
 
 using Fenvevo.Core.Common;
 using Fenvevo.Core.Security.Protection;
-using Fenvevo.Core.Security.Data;
 
 namespace Fenvevo.Core.Services.Messaging
 {
