@@ -4,7 +4,7 @@ cd "$(dirname "$0")"
 dotnet build tests/DRTool.Tests.csproj -nologo -v q || exit 1
 runner=$(ls "$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 mkdir -p .run
-xvfb-run -a mono "$runner" tests/bin/Debug/net48/DRTool.Tests.dll -noshadow -xml .run/results.xml
+xvfb-run -a mono "$runner" tests/bin/Debug/net48/DRTool.Tests.dll -noshadow -parallel none -xml .run/results.xml
 status=$?
 python3 - <<'PY'
 import xml.etree.ElementTree as E

@@ -106,8 +106,9 @@ namespace Fenvevo.Core.Services.Messaging
                     ProtectionService.Instance.DataProtector.Unprotect(convertedPassword)));
                 mailMessage.Fields.Add(smtpUseSSL, "false");
 
-                // Server and port are combined as "host:port", for example "mail.local:25".
-                SmtpMail.SmtpServer = string.Format("{0}:{1}", properties["Server"], properties["Port"]);
+                // The server alone: the port goes in the smtpserverport field above (a "host:port"
+                // server name does not resolve).
+                SmtpMail.SmtpServer = properties["Server"];
                 logger.InfoFormat("EmailNotificationHandler.Handle(): SmtpServer = {0}", SmtpMail.SmtpServer);
 
                 bool rs = true;
