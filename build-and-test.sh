@@ -6,7 +6,7 @@ runner=$(ls "$(dotnet nuget locals global-packages -l | sed 's/^global-packages:
 mkdir -p .run
 export MONO_IOMAP=all MIBS=
 started=$(stubs/device/device.sh start) || exit 1
-xvfb-run -a mono "$runner" tests/bin/Debug/net48/DRTool.Tests.dll -noshadow -xml .run/results.xml
+xvfb-run -a mono "$runner" tests/bin/Debug/net48/DRTool.Tests.dll -noshadow -parallel none -xml .run/results.xml
 status=$?
 [ -n "$started" ] && stubs/device/device.sh stop $started
 python3 - <<'PY'
