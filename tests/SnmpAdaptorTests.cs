@@ -70,12 +70,13 @@ namespace DRTool.Tests
         public void GetReadsEachDevicesOwnValues()
         {
             SnmpData first = Adaptor()
-                .SendGet(new SnmpTarget(TargetInfo("127.0.0.2")), new[] { "1.3.6.1.2.1.25.3.2.1.3.1", Serial });
+                .SendGet(new SnmpTarget(TargetInfo("127.0.0.2")), new[] { "1.3.6.1.2.1.25.3.2.1.3.1", Serial, "1.3.6.1.2.1.1.2.0" });
             SnmpData second = Get(TargetInfo("127.0.0.3"), Serial);
 
             Assert.Equal(OperationStatus.SEC_E_OK, first.OpStatus);
             Assert.Equal("JALROVIK MF 4050ci", first.ToValue(0).ToString());
             Assert.Equal("JRV4X05002", first.ToValue(1).ToString());
+            Assert.Equal(".1.3.6.1.4.1.1347.41", first.ToValue(2).ToString());
             Assert.Equal("JRV2P14003", second.ToValue(0).ToString());
         }
 
