@@ -103,6 +103,38 @@ namespace DRTool.Tests
                 .SendGetNext(target, "1.3.6.1.2.1.2.2.1.2.1").ToValue(0).ToHexString(':'));
         }
 
+        private class Listener : ISnmpListener
+        {
+            public readonly System.Threading.ManualResetEvent Answered = new System.Threading.ManualResetEvent(false);
+            public SnmpData Data;
+
+            public void onSNMPResponse(SnmpData data)
+            {
+                Data = data;
+                Answered.Set();
+            }
+
+            public void onClose(int reqid)
+            {
+            }
+        }
+
+        [Fact]
+        public void ListenerGetsTheAnswerOfAnAsynchronousGet()
+        {
+            ISnmpAdaptor adaptor = Adaptor();
+            var listener = new Listener();
+
+            int reqid = adaptor.SendGet(new SnmpTarget(TargetInfo("127.0.0.2")), Serial, listener);
+            bool answered = listener.Answered.WaitOne(5000);
+            adaptor.StopAsyncSessions();
+
+            Assert.NotEqual(0, reqid);
+            Assert.True(answered);
+            Assert.Equal("JRV4X05002", listener.Data.ToValue(0).ToString());
+            Assert.Equal("127.0.0.2", listener.Data.RemoteAddress.ToString());
+        }
+
         [Fact]
         public void SetChangesWritableValuesOfTheDevice()
         {
