@@ -3,11 +3,13 @@
 login (authentication_authorization: login_system), device settings (get/set_network_setting)
 and device control (restart_device, restart_network), SOAP 1.2 over plain HTTP on <address>:9090.
 
-The device's state (administrator account, network settings, boot time) is a JSON file that the
-SNMP side reads too; a set value is kept there and read back, and a restart makes the device stop
-answering for a few seconds and come back with a new boot time (its SNMP up time starts again).
+The device's state is the JSON file the device's running SNMP agent (snmp_agent.py, whichever
+worktree started it) serves, or else the file given: this program adds the
+administrator account and the network settings ("admin", "network", first taken from the defaults
+file) and keeps set values there; a restart makes the device's SOAP services stop answering for a
+few seconds and sets "boot" anew, so the SNMP up time starts again.
 
-    soap_device.py <address> <state.json> [--port 9090]
+    soap_device.py <address> <state.json> <defaults.json> [--port 9090]
 """
 import argparse
 import json
@@ -51,21 +53,41 @@ def merge(target, values):
 
 
 class Device:
-    def __init__(self, state_file):
-        self.state_file = state_file
+    def __init__(self, address, state_file, defaults_file):
+        self.name = 'device-%s.json' % address
+        self.fallback = state_file
+        self.defaults_file = defaults_file
         self.lock = threading.Lock()
         self.tokens = set()
         self.down_until = 0.0
 
+    @property
+    def state_file(self):
+        """The state file of the SNMP agent that serves this device now."""
+        for pid in filter(str.isdigit, os.listdir('/proc')):
+            try:
+                args = [a.decode() for a in open('/proc/%s/cmdline' % pid, 'rb').read().split(b'\0') if a]
+            except OSError:
+                continue
+            if len(args) > 1 and args[-2].endswith('snmp_agent.py') and os.path.basename(args[-1]) == self.name:
+                return args[-1]
+        return self.fallback
+
     def load(self):
-        with open(self.state_file) as f:
-            return json.load(f)
+        with open(self.defaults_file) as f:
+            state = json.load(f)
+        path = self.state_file
+        if os.path.exists(path):
+            with open(path) as f:
+                state.update(json.load(f))
+        return state
 
     def save(self, state):
-        temp = self.state_file + '.tmp'
+        path = self.state_file
+        temp = '%s.%d.tmp' % (path, os.getpid())
         with open(temp, 'w') as f:
-            json.dump(state, f, indent=2)
-        os.replace(temp, self.state_file)
+            json.dump(state, f, indent=1)
+        os.replace(temp, path)
 
     def restart(self):
         """Goes down now, and comes back after a while with a new boot time and no logins."""
@@ -73,7 +95,7 @@ class Device:
             time.sleep(RESTART_SECONDS)
             with self.lock:
                 state = self.load()
-                state['boot_time'] = time.time()
+                state['boot'] = time.time()
                 self.save(state)
                 self.tokens.clear()
         self.down_until = time.time() + RESTART_SECONDS
@@ -158,9 +180,10 @@ def main():
     parser = argparse.ArgumentParser()
     parser.add_argument('address')
     parser.add_argument('state')
+    parser.add_argument('defaults')
     parser.add_argument('--port', type=int, default=9090)
     args = parser.parse_args()
-    Handler.device = Device(args.state)
+    Handler.device = Device(args.address, args.state, args.defaults)
     ThreadingHTTPServer((args.address, args.port), Handler).serve_forever()
 
 

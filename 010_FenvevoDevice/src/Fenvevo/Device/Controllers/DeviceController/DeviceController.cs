@@ -5,6 +5,7 @@ using System.Net;
 using System.Reflection;
 using Fenvevo.Core.Adaptors;
 using Fenvevo.Core.Adaptors.Snmp;
+using Fenvevo.Core.Adaptors.Snmp.SnmpWrapper;
 using Fenvevo.Core.Adaptors.Soap;
 using Fenvevo.Core.Services.Soap.AuthenticationAuthorization;
 using Fenvevo.Core.Services.Soap.DeviceInformationManagement.DeviceControl;
@@ -71,12 +72,21 @@ namespace Fenvevo.Device.Controllers.DeviceController
             if (logic.WsdlAccess == NA)
             {
                 var targetInfo = adaptorParams.AdaptorSnmpParams.ToHashtable(new Hashtable());
-                foreach (DictionaryEntry param in additionalParams ?? new Hashtable())
+                if (additionalParams != null && additionalParams.ContainsKey("snmp-retry"))
                 {
-                    targetInfo[param.Key] = param.Value;
+                    targetInfo["snmp-retry"] = additionalParams["snmp-retry"];
+                }
+                if (additionalParams != null && additionalParams.ContainsKey("snmp-timeout"))
+                {
+                    // Given in milliseconds; the target info holds seconds.
+                    targetInfo["snmp-timeout"] = Math.Max(1, (int)additionalParams["snmp-timeout"] / 1000);
                 }
                 var value = GetSnmpValue(targetInfo, logic.Oid);
-                return value == null ? Error("No such object " + logic.Oid) : new RequestResult(value);
+                if (value == null)
+                {
+                    return Error("No such object " + logic.Oid);
+                }
+                return new RequestResult(value.Type == SnmpValue.INTEGER ? (object)value.Num : value.ToString());
             }
 
             var response = CallSoap(() => SettingService().get_network_setting(new get_network_settingRequest { type = EntryType(logic) }));
@@ -169,22 +179,19 @@ namespace Fenvevo.Device.Controllers.DeviceController
         }
 
         /// <summary>
-        /// Reads an SNMP object: a number for an integer, else its text; null when the device has
-        /// no such object. A device that does not answer throws DeviceControllerTimeoutException.
+        /// Reads an SNMP object; null when the device has no such object. A device that does not
+        /// answer throws DeviceControllerTimeoutException.
         /// </summary>
-        internal static object GetSnmpValue(Hashtable targetInfo, string oid)
+        internal static SnmpValue GetSnmpValue(Hashtable targetInfo, string oid)
         {
             var data = AdaptorFactory.Instance.GetSnmpAdaptor().SendGet(new SnmpTarget(targetInfo), oid);
-            if (data.OpStatus == Core.Adaptors.Snmp.SnmpWrapper.OperationStatus.ConnectionProblem)
+            if (data.OpStatus == OperationStatus.ConnectionProblem)
             {
                 throw new DeviceControllerTimeoutException("SNMP timeout: " + targetInfo["address"]);
             }
-            var value = data.OpStatus == Core.Adaptors.Snmp.SnmpWrapper.OperationStatus.SEC_E_OK ? data.ToValue(0) : null;
-            if (value == null)
-            {
-                return null;
-            }
-            return value.Type == SnmpValue.INTEGER ? (object)(int)value.Num : value.ToString();
+            var value = data.OpStatus == OperationStatus.SEC_E_OK && data.Vblist.Count > 0 ? data.ToValue(0) : null;
+            // Types from 128 on are the SNMPv2 exceptions (no such object, instance, end of view).
+            return value == null || value.Type >= 128 ? null : value;
         }
 
         private static RequestResult Error(string text)

@@ -21,7 +21,8 @@ namespace Fenvevo.Device.Controllers.DeviceController
         object GetProperty(int propertyId);
 
         /// <summary>
-        /// Reads a property; additionalParams may override target settings ("snmp-retry", "snmp-timeout").
+        /// Reads a property; additionalParams may set the SNMP request's "snmp-retry" count and
+        /// "snmp-timeout" in milliseconds.
         /// </summary>
         object GetProperty(int propertyId, Hashtable additionalParams);
 

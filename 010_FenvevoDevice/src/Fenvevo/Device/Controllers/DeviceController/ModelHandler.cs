@@ -56,7 +56,12 @@ namespace Fenvevo.Device.Controllers.DeviceController
         {
             var groupName = root.Elements("model").Where(m => (string)m.Attribute("name") == deviceModel).Select(m => (string)m.Attribute("group")).FirstOrDefault()
                 ?? (string)root.Attribute("default");
-            return root.Elements("group").FirstOrDefault(g => (string)g.Attribute("name") == groupName) ?? new XElement("group");
+            return Group(groupName);
+        }
+
+        internal XElement Group(string name)
+        {
+            return root.Elements("group").FirstOrDefault(g => (string)g.Attribute("name") == name) ?? new XElement("group");
         }
 
         /// <summary>
@@ -64,8 +69,10 @@ namespace Fenvevo.Device.Controllers.DeviceController
         /// </summary>
         public Hashtable loadLogicTable(object model)
         {
-            var table = new Hashtable();
-            foreach (var property in ((XElement)model).Elements("property"))
+            // A group that names a base group starts from the base group's properties.
+            var group = (XElement)model;
+            var table = group.Attribute("base") == null ? new Hashtable() : loadLogicTable(Group((string)group.Attribute("base")));
+            foreach (var property in group.Elements("property"))
             {
                 var values = property.Elements("value").Select(v => v.Value).ToArray();
                 table[(string)property.Attribute("id")] = new Logic
@@ -99,8 +106,16 @@ namespace Fenvevo.Device.Controllers.DeviceController
 
         public string getSupportedType(int supportedParameterId, string modelName)
         {
-            var group = (XElement)ModelHandler.getModelHandler().getModel(modelName);
-            return group.Elements("supported").Where(s => (int)s.Attribute("id") == supportedParameterId).Select(s => (string)s.Attribute("type")).FirstOrDefault();
+            var modelHandler = ModelHandler.getModelHandler();
+            for (var group = (XElement)modelHandler.getModel(modelName); group != null; group = group.Attribute("base") == null ? null : modelHandler.Group((string)group.Attribute("base")))
+            {
+                var type = group.Elements("supported").Where(s => (int)s.Attribute("id") == supportedParameterId).Select(s => (string)s.Attribute("type")).FirstOrDefault();
+                if (type != null)
+                {
+                    return type;
+                }
+            }
+            return null;
         }
 
         public IList getSupportedParameter(int supportedParameterId, string parameterType)

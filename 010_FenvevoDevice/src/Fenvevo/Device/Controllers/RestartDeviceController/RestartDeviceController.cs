@@ -63,13 +63,14 @@ namespace Fenvevo.Device.Controllers.RestartDeviceController
                 Thread.Sleep(PollInterval);
                 try
                 {
-                    if (serialNumber != null && !serialNumber.Equals(Controller.GetSnmpValue(targetInfo, SerialNumberOid)))
+                    var serial = Controller.GetSnmpValue(targetInfo, SerialNumberOid);
+                    if (serialNumber != null && (serial == null || serial.ToString() != serialNumber))
                     {
                         continue;
                     }
                     var upTime = Controller.GetSnmpValue(targetInfo, Controller.UpTimeOid);
                     // The up time is in hundredths of a second.
-                    if (!notSilentOffline || (upTime != null && DateTime.UtcNow.AddMilliseconds(-10.0 * Convert.ToInt64(upTime)) >= startTime))
+                    if (!notSilentOffline || (upTime != null && DateTime.UtcNow.AddMilliseconds(-10.0 * (uint)upTime.Num) >= startTime))
                     {
                         return true;
                     }
