@@ -7,6 +7,7 @@ using Fenvevo.Device.Controllers.DeviceController;
 using Fenvevo.Device.Controllers.DeviceController.Types;
 using Fenvevo.Device.Controllers.RestartDeviceController;
 using TELBELIA.DRTool.BusinessLogic;
+using TELBELIA.DRTool.Domain.Discovery;
 using Xunit;
 
 namespace DRTool.Tests
@@ -45,6 +46,16 @@ namespace DRTool.Tests
             var sysName = AdaptorFactory.Instance.GetSnmpAdaptor().SendGet(new SnmpTarget(TargetInfo("127.0.0.2")), "1.3.6.1.2.1.1.5.0");
 
             Assert.Equal(sysName.ToValue(0).ToString(), DevicePropertiesHelper.GetHostName(Mfp, TargetInfo("127.0.0.2")));
+        }
+
+        [Fact]
+        public void ConnectionModeSupportIsReadFromTheDevice()
+        {
+            var device = new DiscoveredDeviceModel { IpAddress = "127.0.0.2", Properties = new Hashtable { { "target-info", TargetInfo("127.0.0.2") } } };
+            var silent = new DiscoveredDeviceModel { IpAddress = "127.0.0.9", Properties = new Hashtable { { "target-info", TargetInfo("127.0.0.9") } } };
+
+            Assert.True(DevicePropertiesHelper.IsConnectionModeSupported(device));
+            Assert.False(DevicePropertiesHelper.IsConnectionModeSupported(silent));
         }
 
         [Fact]
