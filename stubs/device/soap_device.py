@@ -1,7 +1,11 @@
 #!/usr/bin/env python3
 """Stand-in for the SOAP web services of one network printer (the device DRTool manages):
-login (authentication_authorization: login_system), device settings (get/set_network_setting)
-and device control (restart_device, restart_network), SOAP 1.2 over plain HTTP on <address>:9090.
+login (authentication_authorization: login_system), device settings (get/set_network_setting,
+the proxy among them; get/set_system_setting: the remote maintenance setting), device control
+(restart_device, restart_network) and maintenance (register_to/unregister_from_maintenance_manager,
+check_maintenance_manager_registration_status), SOAP 1.2 over plain HTTP on <address>:9090.
+Registering makes the device sign in to the remote maintenance service at the URL given, with the
+credential given, and register itself there by its serial number, as a device does.
 
 The device's state is the JSON file the device's running SNMP agent (snmp_agent.py, whichever
 worktree started it) serves, or else the file given: this program adds the
@@ -17,11 +21,15 @@ import os
 import secrets
 import threading
 import time
+import urllib.error
+import urllib.request
 import xml.etree.ElementTree as ET
 from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
+from xml.sax.saxutils import escape
 
 ENVELOPE = 'http://www.w3.org/2003/05/soap-envelope'
 RESTART_SECONDS = 4
+SERIAL_OID = '1.3.6.1.2.1.43.5.1.1.17.1'
 
 
 def local(tag):
@@ -29,19 +37,54 @@ def local(tag):
 
 
 def to_dict(element):
-    """Element tree to nested dicts by local name; a leaf gives its text."""
+    """Element tree to nested dicts by local name; a leaf gives its text, a repeated element a list."""
     if len(element) == 0:
         return element.text or ''
-    return {local(child.tag): to_dict(child) for child in element}
+    result = {}
+    for child in element:
+        name, value = local(child.tag), to_dict(child)
+        if name in result:
+            result[name] = (result[name] if isinstance(result[name], list) else [result[name]]) + [value]
+        else:
+            result[name] = value
+    return result
 
 
 def add_elements(parent, namespace, values):
     for name, value in values.items():
-        child = ET.SubElement(parent, '{%s}%s' % (namespace, name))
-        if isinstance(value, dict):
-            add_elements(child, namespace, value)
-        else:
-            child.text = str(value)
+        for item in value if isinstance(value, list) else [value]:
+            child = ET.SubElement(parent, '{%s}%s' % (namespace, name))
+            if isinstance(item, dict):
+                add_elements(child, namespace, item)
+            else:
+                child.text = str(item)
+
+
+def register_with_service(url, credential, device_id):
+    """Signs in to the remote maintenance service with the access code, or the user name and
+    password, and registers the device there; gives the maintenance result (ACT_NOW or the error)."""
+    if credential.get('user_name'):
+        grant = '<grant-type>password</grant-type><username>%s</username><password>%s</password>' % (
+            escape(credential['user_name']), escape(credential.get('password', '')))
+    else:
+        grant = '<grant-type>code</grant-type><code>%s</code>' % escape(credential.get('access_code', ''))
+
+    def post(path, body, token=None):
+        request = urllib.request.Request(url.rstrip('/') + path, body.encode(), {'Content-Type': 'text/xml;charset=utf-8'})
+        if token:
+            request.add_header('Authorization', 'TmmsAuth access-token="%s",client-id="%s"' % (token, device_id))
+        with urllib.request.urlopen(request, timeout=10) as response:
+            return ET.fromstring(response.read())
+    try:
+        token = post('/api/auth/token', '<request><client-id>%s</client-id>%s</request>' % (escape(device_id), grant))
+        answer = post('/api/devices?mode=', '<request><device><device_id>%s</device_id></device></request>' % escape(device_id),
+                      token.findtext('access-token'))
+        result = answer.find('device_res/result')
+        return 'ACT_NOW' if result is not None and result.get('code') == 'success' else 'HTTP_OTHER_ERROR'
+    except urllib.error.HTTPError as error:
+        return 'HTTP_AUTHENTICATION_ERROR' if error.code == 401 else 'HTTP_SERVER_ERROR'
+    except (OSError, ValueError, ET.ParseError):
+        return 'HTTP_COMMUNICATION_ERROR'
 
 
 def merge(target, values):
@@ -81,6 +124,20 @@ class Device:
             with open(path) as f:
                 state.update(json.load(f))
         return state
+
+    def register(self, url, credential):
+        """Registers the device with the remote maintenance service at url (url empty: unregisters
+        it); gives the maintenance result. The caller holds the lock."""
+        state = self.load()
+        maintenance = state['maintenance']
+        if url:
+            result = register_with_service(url, credential, state['objects'][SERIAL_OID][1])
+            if result != 'ACT_NOW':
+                return result
+        maintenance['url'] = url
+        maintenance['registration_status'] = 'REGISTRATION_COMPLETED' if url else 'REGISTRATION_NOT_COMPLETED'
+        self.save(state)
+        return 'ACT_NOW'
 
     def save(self, state):
         path = self.state_file
@@ -166,6 +223,29 @@ class Handler(BaseHTTPRequestHandler):
         merge(state['network'][kind], params['information'][kind])
         self.device.save(state)
         return {'result': 'SUCCESS'}
+
+    def op_get_service_information(self, params):
+        return {'result': 'SUCCESS', 'model_name': self.device.load()['objects']['1.3.6.1.2.1.25.3.2.1.3.1'][1]}
+
+    def op_get_system_setting(self, params):
+        kind = params['type'].lower()
+        return {'result': 'SUCCESS', 'information': {kind: self.device.load()['system'][kind]}}
+
+    def op_set_system_setting(self, params):
+        kind = params['type'].lower()
+        state = self.device.load()
+        merge(state['system'][kind], params['information'][kind])
+        self.device.save(state)
+        return {'result': 'SUCCESS'}
+
+    def op_register_to_maintenance_manager(self, params):
+        return {'result': self.device.register(params.get('url', ''), params.get('remote_maintenance_credential') or {})}
+
+    def op_unregister_from_maintenance_manager(self, params):
+        return {'result': self.device.register('', {})}
+
+    def op_check_maintenance_manager_registration_status(self, params):
+        return {'result': 'ACT_NOW', 'registration_status': self.device.load()['maintenance']['registration_status']}
 
     def op_restart_device(self, params):
         self.device.restart()

@@ -45,7 +45,7 @@ namespace TELBELIA.DRTool.BusinessLogic.Registration
                     result = DetailedStatusEnum.AlreadyInitialized;
                 }
             }
-            if (result != DetailedStatusEnum.TargetNA)
+            if (result == DetailedStatusEnum.TargetNA)
             {
                 Logger.Log.DebugFormat("RegistrationServiceWsdlWithCCFallback.Initialize(): ip={0} using CommandCenter", _device.IpAddress);
                 _wsdlOrCommandCenter = _commandCenter;

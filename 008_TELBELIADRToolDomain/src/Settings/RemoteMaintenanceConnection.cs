@@ -9,7 +9,11 @@ namespace TELBELIA.DRTool.Domain.Settings
         /// ManageAndCollectData allows remote management; CollectData only gathers data.
         /// </summary>
         ManageAndCollectData,
-        CollectData
+        CollectData,
+
+        // Names of the registration code: the device's monitor (manual connect) mode collects data only.
+        MonitorMode = CollectData,
+        Manual = CollectData
     }
 
     [Serializable()]

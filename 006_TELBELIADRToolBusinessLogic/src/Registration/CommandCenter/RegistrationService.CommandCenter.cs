@@ -14,7 +14,6 @@ namespace TELBELIA.DRTool.BusinessLogic.Registration.CommandCenter
     using Domain.Discovery;
     using Domain.Settings;
     using Exceptions;
-    using Fenvevo.Core.Security.Cryptography;
     using Fenvevo.Core.Security.Protection;
 
     /// <summary>

@@ -9,5 +9,6 @@ namespace TELBELIA.DRTool.BusinessLogic.Registration.Soap
         REGISTERING_NOW,
         REGISTRATION_COMPLETED,
         UNREGISTERING_NOW,
+        REGISTRATION_NOT_COMPLETED,
     }
 }

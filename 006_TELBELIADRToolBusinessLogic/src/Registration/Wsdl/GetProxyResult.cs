@@ -1,9 +1,7 @@
 using Fenvevo.Core.Services.Soap.DeviceSettingManagement.DeviceSettings;
-using Fenvevo.Core.Services.Soap.DeviceSettingManagement.Services;
 using TELBELIA.DRTool.Domain.Settings;
 using TELBELIA.DRTool.Domain;
 using TELBELIA.DRTool.Common;
-using TELBELIA.DRTool.Common.Extensions;
 
 namespace TELBELIA.DRTool.BusinessLogic.Registration.Wsdl
 {

@@ -1,10 +1,6 @@
-using Device.Services.SnmpDiscovery;
-using TELBELIA.DRTool.Api.Types;
-using TELBELIA.DRTool.BusinessLogic.DeviceInfoDiagnostic;
 using TELBELIA.DRTool.BusinessLogic.Registration.Soap;
 using TELBELIA.DRTool.BusinessLogic.Registration.WcfClient;
 using TELBELIA.DRTool.BusinessLogic.Registrationnew.Wsdl.Extensions;
-using TELBELIA.DRTool.BusinessLogic.TestConnection.WebRequest;
 using TELBELIA.DRTool.Common;
 using TELBELIA.DRTool.Domain;
 using TELBELIA.DRTool.Domain.Discovery;
@@ -12,13 +8,15 @@ using TELBELIA.DRTool.Domain.Settings;
 using Fenvevo.Core.Adaptors.Soap;
 using Fenvevo.Core.Security.Protection;
 using Fenvevo.Core.Services.Soap.DeviceSettingManagement.DeviceSettings;
-using Fenvevo.Core.Services.Soap.DeviceSettingManagement.Services;
 using System;
 using System.Collections.Generic;
 using System.Threading;
 
 namespace TELBELIA.DRTool.BusinessLogic.Registration.Wsdl
 {
+    using ON_OFF_TYPE = Fenvevo.Core.Services.Soap.DeviceSettingManagement.DeviceSettings.ON_OFF_TYPE;
+    using RESULT_CODE_TYPE = Fenvevo.Core.Services.Soap.DeviceSettingManagement.DeviceSettings.RESULT_CODE_TYPE;
+
     /// <summary>
     /// Registers and unregisters one device with the remote maintenance manager through the
     /// device's own SOAP services. Initialize must succeed first, because it creates both service

@@ -7,6 +7,15 @@ namespace TELBELIA.DRTool.BusinessLogic.Registrationnew.Wsdl.Extensions
 
     internal static class MaintenanceResultConvertExtension
     {
+        /// <summary>
+        /// A maintenance manager result other than ACT_NOW names its reason as RESULT_CODE_TYPE does.
+        /// </summary>
+        internal static DetailedStatusEnum Convert(this BusinessLogic.Registration.Soap.MAINTENANCE_MANAGER_COOPERATION_RESULT value, BusinessLogic.Registration.Soap.DETAIL_ERROR_INFORMATION_ENTRY detailErrorEntry = null)
+        {
+            BusinessLogic.Registration.Soap.RESULT_CODE_TYPE result;
+            return Enum.TryParse(value.ToString(), out result) ? result.Convert(detailErrorEntry) : DetailedStatusEnum.CommunicationError;
+        }
+
         internal static DetailedStatusEnum Convert(this BusinessLogic.Registration.Soap.RESULT_CODE_TYPE value, BusinessLogic.Registration.Soap.DETAIL_ERROR_INFORMATION_ENTRY detailErrorEntry = null)
         {
             Logger.Log.DebugFormat("RegistrationService.IsDeviceRegistered can not login: <{0}>", value);

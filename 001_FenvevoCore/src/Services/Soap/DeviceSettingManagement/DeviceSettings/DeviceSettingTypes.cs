@@ -25,7 +25,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.DeviceSettings {
     /// Kinds of network setting; each names the NETWORK_SETTING_ENTRY member that carries it.
     /// </summary>
     [XmlType(Namespace=DeviceSettingService.@namespace)]
-    public enum NETWORK_SETTING_ENTRY_TYPE { IPV4_SETTING, IPV6_SETTING, SECURITY_SETTING }
+    public enum NETWORK_SETTING_ENTRY_TYPE { IPV4_SETTING, IPV6_SETTING, SECURITY_SETTING, PROXY_SETTING }
 
     [XmlType(Namespace=DeviceSettingService.@namespace)]
     public class SYSTEM_SETTING_ENTRY {
@@ -37,6 +37,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.DeviceSettings {
         public IP_SETTING_ENTRY ipv4_setting { get; set; }
         public IP_SETTING_ENTRY ipv6_setting { get; set; }
         public SECURITY_SETTING_ENTRY security_setting { get; set; }
+        public HTTP_PROXY_ENTRY proxy_setting { get; set; }
     }
 
     [XmlType(Namespace=DeviceSettingService.@namespace)]

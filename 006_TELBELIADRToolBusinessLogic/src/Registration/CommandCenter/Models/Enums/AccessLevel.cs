@@ -9,6 +9,7 @@ namespace TELBELIA.DRTool.BusinessLogic.Registration.CommandCenter.Models.Enums
         Administrator,
         NonAuthorized,
         Unknown,
-        ErrorOccured
+        ErrorOccured,
+        Guest
     };
 }
