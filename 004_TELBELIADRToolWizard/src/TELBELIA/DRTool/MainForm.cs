@@ -13,7 +13,7 @@ namespace TELBELIA.DRTool
     /// <summary>
     /// Main window: the tool strip with the jobs and the list of discovered devices.
     /// </summary>
-    internal class MainForm : Form
+    internal partial class MainForm : Form
     {
         private readonly ToolStrip _toolStrip = new ToolStrip();
         private readonly ListView _listViewDevices = new ListView();
@@ -25,6 +25,7 @@ namespace TELBELIA.DRTool
             StartPosition = FormStartPosition.CenterScreen;
 
             AddButton(StringResource.TOOLTIP_ADD_DEVICES, SearchPrintersClick);
+            AddRegistrationButtons();
 
             _listViewDevices.Dock = DockStyle.Fill;
             _listViewDevices.View = System.Windows.Forms.View.Details;
