@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Text;
-using Fenvevo.Core.Adaptors;
+using Fenvevo.Core.Adaptors.Interfaces;
 using Fenvevo.Core.Adaptors.Snmp;
 using Fenvevo.Core.Adaptors.Snmp.SnmpWrapper;
 using Xunit;
@@ -10,11 +10,12 @@ using Xunit;
 namespace DRTool.Tests
 {
     /// <summary>
-    /// SNMP through the adaptor the program's factory hands out, against the stand-in devices of
-    /// stubs/device (127.0.0.2 and 127.0.0.3), which build-and-test.sh starts.
+    /// SNMP through the program's SNMP adaptor, against the stand-in devices of stubs/device
+    /// (127.0.0.2 and 127.0.0.3), which build-and-test.sh starts.
     /// </summary>
     public class SnmpAdaptorTests
     {
+        private static bool initialized;
         private const string SysName = "1.3.6.1.2.1.1.5.0";
         private const string Serial = "1.3.6.1.2.1.43.5.1.1.17.1";
         private const string ConnectionMode = "1.3.6.1.4.1.1347.42.22.3.5.0";
@@ -43,15 +44,32 @@ namespace DRTool.Tests
             return info;
         }
 
+        /// <summary>
+        /// The adaptor as AdaptorFactory.Instance.GetSnmpAdaptor() gives it: the library initialised
+        /// once, then a new SnmpAdaptor. (The factory joins the build with the SOAP request types.)
+        /// </summary>
+        private static ISnmpAdaptor Adaptor()
+        {
+            lock (typeof(SnmpAdaptorTests))
+            {
+                if (!initialized)
+                {
+                    Snmp.Initialize();
+                    initialized = true;
+                }
+            }
+            return new SnmpAdaptor();
+        }
+
         private static SnmpData Get(Hashtable targetInfo, string oid)
         {
-            return AdaptorFactory.Instance.GetSnmpAdaptor().SendGet(new SnmpTarget(targetInfo), oid);
+            return Adaptor().SendGet(new SnmpTarget(targetInfo), oid);
         }
 
         [Fact]
         public void GetReadsEachDevicesOwnValues()
         {
-            SnmpData first = AdaptorFactory.Instance.GetSnmpAdaptor()
+            SnmpData first = Adaptor()
                 .SendGet(new SnmpTarget(TargetInfo("127.0.0.2")), new[] { "1.3.6.1.2.1.25.3.2.1.3.1", Serial });
             SnmpData second = Get(TargetInfo("127.0.0.3"), Serial);
 
@@ -70,7 +88,7 @@ namespace DRTool.Tests
             string oid = column;
             while (true)
             {
-                SnmpData data = AdaptorFactory.Instance.GetSnmpAdaptor().SendGetNext(target, oid);
+                SnmpData data = Adaptor().SendGetNext(target, oid);
                 oid = data.GetOid(0).TrimStart('.');
                 if (!oid.StartsWith(column + "."))
                 {
@@ -80,7 +98,7 @@ namespace DRTool.Tests
             }
 
             Assert.Equal(new[] { "SYSTEM 2RF_2000.003.011", "NIC 2RF_7000.003.004", "ENGINE 2RF_1000.002.002" }, versions);
-            Assert.Equal("02:4A:52:21:40:03", AdaptorFactory.Instance.GetSnmpAdaptor()
+            Assert.Equal("02:4A:52:21:40:03", Adaptor()
                 .SendGetNext(target, "1.3.6.1.2.1.2.2.1.2.1").ToValue(0).ToHexString(':'));
         }
 
@@ -91,9 +109,9 @@ namespace DRTool.Tests
             string name = "prn-" + Guid.NewGuid().ToString("N").Substring(0, 8);
             int mode = new Random().Next(3, 100);
 
-            SnmpData text = AdaptorFactory.Instance.GetSnmpAdaptor()
+            SnmpData text = Adaptor()
                 .SendSet(target, SysName, new SnmpValue { Type = SnmpValue.OCTET, Octet = Encoding.ASCII.GetBytes(name) });
-            SnmpData number = AdaptorFactory.Instance.GetSnmpAdaptor()
+            SnmpData number = Adaptor()
                 .SendSet(target, ConnectionMode, new SnmpValue { Type = SnmpValue.INTEGER, Num = mode });
 
             Assert.Equal(OperationStatus.SEC_E_OK, text.OpStatus);
@@ -106,7 +124,7 @@ namespace DRTool.Tests
         public void AgentErrorsComeBackAsErrors()
         {
             SnmpData missing = Get(TargetInfo("127.0.0.2"), "1.3.6.1.2.1.1.99.0");
-            SnmpData readOnly = AdaptorFactory.Instance.GetSnmpAdaptor().SendSet(new SnmpTarget(TargetInfo("127.0.0.2")),
+            SnmpData readOnly = Adaptor().SendSet(new SnmpTarget(TargetInfo("127.0.0.2")),
                 Serial, new SnmpValue { Type = SnmpValue.OCTET, Octet = Encoding.ASCII.GetBytes("X") });
 
             Assert.Equal(OperationStatus.Error, missing.OpStatus);
@@ -151,7 +169,7 @@ namespace DRTool.Tests
         public void ConnectionModeIsReadAsDevicePropertiesHelperDoes()
         {
             // The read of DevicePropertiesHelper.IsConnectionModeSupported.
-            SnmpData result = AdaptorFactory.Instance.GetSnmpAdaptor().SendGet(new SnmpTarget(TargetInfo("127.0.0.2")), ConnectionMode);
+            SnmpData result = Adaptor().SendGet(new SnmpTarget(TargetInfo("127.0.0.2")), ConnectionMode);
 
             Assert.Equal(OperationStatus.SEC_E_OK, result.OpStatus);
             Assert.Equal(SnmpValue.INTEGER, result.ToValue(0).Type);
