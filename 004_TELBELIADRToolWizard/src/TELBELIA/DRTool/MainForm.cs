@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using TELBELIA.DRTool.BusinessLogic.Discovery;
 using TELBELIA.DRTool.Domain.Discovery;
 using TELBELIA.DRTool.Extension;
 using TELBELIA.DRTool.Resources;
@@ -101,8 +103,57 @@ namespace TELBELIA.DRTool
             using (var wizard = new MasterWizardPresentation(DiscoveryParams))
             {
                 if (wizard.ShowDialog(this) == DialogResult.OK)
+                {
                     DiscoveryParams = wizard.WizardModel.DiscoveryParams;
+                    RunDiscovery(DiscoveryParams);
+                }
             }
+        }
+
+        /// <summary>
+        /// Runs the discovery on a worker thread while a progress window shows what it finds; then each device
+        /// found replaces the row of the same address, or is added.
+        /// </summary>
+        internal void RunDiscovery(DiscoveryParams discoveryParams)
+        {
+            var label = new Label { Text = StringResource.DISCOVERY_IS_ACTIVE, Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter };
+            var progress = new Form
+            {
+                Text = StringResource.PROGRESS_DISCOVERY_DLG_TITLE,
+                ClientSize = new Size(360, 90),
+                FormBorderStyle = FormBorderStyle.FixedDialog,
+                StartPosition = FormStartPosition.CenterParent,
+                ControlBox = false,
+                ShowInTaskbar = false,
+            };
+            progress.Controls.AddRange(new Control[] { label, new ProgressBar { Dock = DockStyle.Bottom, Style = ProgressBarStyle.Marquee } });
+
+            var service = new DiscoveryService();
+            var worker = new BackgroundWorker { WorkerReportsProgress = true };
+            service.DeviceFound += device => worker.ReportProgress(0, device);
+            worker.DoWork += (s, e) => e.Result = service.Discover(discoveryParams);
+            worker.ProgressChanged += (s, e) => label.Text = StringResource.DISCOVERY_DEVICE_FOUND + ": " + ((DiscoveredDeviceModel)e.UserState).IpAddress;
+            worker.RunWorkerCompleted += (s, e) =>
+            {
+                progress.Close();
+                if (e.Error != null)
+                {
+                    MessageBox.Show(this, e.Error.Message, StringResource.PROGRESS_DISCOVERY_DLG_TITLE);
+                    return;
+                }
+                List<DiscoveredDeviceModel> devices = _listViewDevices.Items.Cast<ListViewItem>().Select(i => (DiscoveredDeviceModel)i.Tag).ToList();
+                foreach (DiscoveredDeviceModel device in (List<DiscoveredDeviceModel>)e.Result)
+                {
+                    int index = devices.FindIndex(d => d.IpAddress == device.IpAddress);
+                    if (index < 0)
+                        devices.Add(device);
+                    else
+                        devices[index] = device;
+                }
+                ShowDevices(devices);
+            };
+            worker.RunWorkerAsync();
+            progress.ShowDialog(this);
         }
     }
 }
