@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Fenvevo.Core.Adaptors;
 using Fenvevo.Core.Adaptors.Snmp;
 using Fenvevo.Core.Adaptors.Snmp.SnmpWrapper;
+using Fenvevo.Device.Services.SnmpDiscovery;
 using TELBELIA.DRTool;
 using TELBELIA.DRTool.BusinessLogic.Discovery;
 using TELBELIA.DRTool.Domain.Discovery;
@@ -114,6 +115,34 @@ namespace DRTool.Tests
                 new object[] { target.Port, target.ReadCommunity, target.WriteCommunity, target.Timeout, target.Retry });
             Assert.Equal(OperationStatus.SEC_E_OK, new SnmpAdaptor().SendGet(target, "1.3.6.1.2.1.1.1.0").OpStatus);
             Assert.Same(discoveryParams.CommunicationSettings, device.DiscoveryParams);
+        }
+
+        /// <summary>
+        /// Addresses whose broadcast address is a stand-in, as the all-nodes group of a link is for
+        /// the IPv6 local network.
+        /// </summary>
+        private class StandInBroadcast : BaseInetAddress
+        {
+            public override string GetFirstIP() { return null; }
+            public override string GetLastIP() { return null; }
+            public override string GetBroadcastAddress() { return "127.0.0.3"; }
+            public override string GetNextIP(string lastIp) { return null; }
+        }
+
+        [Fact]
+        public void BroadcastAddressIsAskedAndEachResponderRead()
+        {
+            var engine = new SnmpDiscoveryService(new Hashtable
+            {
+                { "snmp-discovery:snmp-version", ProtocolVersion.SNMP_VERSION_V2c }, { "snmp-discovery:snmp-port", 161 },
+                { "snmp-discovery:snmp-timeout", 1 }, { "snmp-discovery:snmp-retry", 0 }, { "snmp-discovery:snmp-readcomm", "public" },
+            });
+            var found = new List<Hashtable>();
+            engine.DeviceFound += found.Add;
+
+            engine.Discover(new StandInBroadcast());
+
+            Assert.Equal("JRV2P14003", Assert.Single(found)[SnmpDiscoveryService.SERIAL_NUMBER]);
         }
 
         [Fact]

@@ -118,18 +118,13 @@ namespace TELBELIA.DRTool.BusinessLogic.Discovery
                     {
                         if (adapter.NetworkInterfaceType == NetworkInterfaceType.Loopback || adapter.OperationalStatus != OperationalStatus.Up)
                             continue;
-                        IPInterfaceProperties properties = adapter.GetIPProperties();
-                        if (methods.IsIpV4Selected)
+                        foreach (UnicastIPAddressInformation unicast in adapter.GetIPProperties().UnicastAddresses)
                         {
-                            foreach (UnicastIPAddressInformation unicast in properties.UnicastAddresses)
-                            {
-                                if (unicast.Address.AddressFamily == AddressFamily.InterNetwork && unicast.IPv4Mask != null)
-                                    AddSubnet(targets, unicast.Address, unicast.IPv4Mask);
-                            }
+                            if (methods.IsIpV4Selected && unicast.Address.AddressFamily == AddressFamily.InterNetwork && unicast.IPv4Mask != null)
+                                AddSubnet(targets, unicast.Address, unicast.IPv4Mask);
+                            if (methods.IsIpV6Selected && unicast.Address.IsIPv6LinkLocal)
+                                targets.Add(new Inet6Address(AllNodesAddress + "%" + unicast.Address.ScopeId, "0.0.0.0"));
                         }
-                        IPv6InterfaceProperties ipv6 = adapter.Supports(NetworkInterfaceComponent.IPv6) ? properties.GetIPv6Properties() : null;
-                        if (methods.IsIpV6Selected && ipv6 != null)
-                            targets.Add(new Inet6Address(AllNodesAddress + "%" + ipv6.Index, "0.0.0.0"));
                     }
                     break;
             }
