@@ -113,7 +113,7 @@ namespace DRTool.Tests
             Assert.Equal(9100, adaptorParams.AdaptorTcpParams.Port);
             Assert.Equal(new object[] { 161, "public", "private", 5000, 0 },
                 new object[] { target.Port, target.ReadCommunity, target.WriteCommunity, target.Timeout, target.Retry });
-            Assert.Equal(OperationStatus.SEC_E_OK, new SnmpAdaptor().SendGet(target, "1.3.6.1.2.1.1.1.0").OpStatus);
+            Assert.Equal(OperationStatus.SEC_E_OK, AdaptorFactory.Instance.GetSnmpAdaptor().SendGet(target, "1.3.6.1.2.1.1.1.0").OpStatus);
             Assert.Same(discoveryParams.CommunicationSettings, device.DiscoveryParams);
         }
 

@@ -70,12 +70,13 @@ namespace DRTool.Tests
         public void GetReadsEachDevicesOwnValues()
         {
             SnmpData first = Adaptor()
-                .SendGet(new SnmpTarget(TargetInfo("127.0.0.2")), new[] { "1.3.6.1.2.1.25.3.2.1.3.1", Serial });
+                .SendGet(new SnmpTarget(TargetInfo("127.0.0.2")), new[] { "1.3.6.1.2.1.25.3.2.1.3.1", Serial, "1.3.6.1.2.1.1.2.0" });
             SnmpData second = Get(TargetInfo("127.0.0.3"), Serial);
 
             Assert.Equal(OperationStatus.SEC_E_OK, first.OpStatus);
             Assert.Equal("JALROVIK MF 4050ci", first.ToValue(0).ToString());
             Assert.Equal("JRV4X05002", first.ToValue(1).ToString());
+            Assert.Equal(".1.3.6.1.4.1.1347.41", first.ToValue(2).ToString());
             Assert.Equal("JRV2P14003", second.ToValue(0).ToString());
         }
 
@@ -100,6 +101,38 @@ namespace DRTool.Tests
             Assert.Equal(new[] { "SYSTEM 2RF_2000.003.011", "NIC 2RF_7000.003.004", "ENGINE 2RF_1000.002.002" }, versions);
             Assert.Equal("02:4A:52:21:40:03", Adaptor()
                 .SendGetNext(target, "1.3.6.1.2.1.2.2.1.2.1").ToValue(0).ToHexString(':'));
+        }
+
+        private class Listener : ISnmpListener
+        {
+            public readonly System.Threading.ManualResetEvent Answered = new System.Threading.ManualResetEvent(false);
+            public SnmpData Data;
+
+            public void onSNMPResponse(SnmpData data)
+            {
+                Data = data;
+                Answered.Set();
+            }
+
+            public void onClose(int reqid)
+            {
+            }
+        }
+
+        [Fact]
+        public void ListenerGetsTheAnswerOfAnAsynchronousGet()
+        {
+            ISnmpAdaptor adaptor = Adaptor();
+            var listener = new Listener();
+
+            int reqid = adaptor.SendGet(new SnmpTarget(TargetInfo("127.0.0.2")), Serial, listener);
+            bool answered = listener.Answered.WaitOne(5000);
+            adaptor.StopAsyncSessions();
+
+            Assert.NotEqual(0, reqid);
+            Assert.True(answered);
+            Assert.Equal("JRV4X05002", listener.Data.ToValue(0).ToString());
+            Assert.Equal("127.0.0.2", listener.Data.RemoteAddress.ToString());
         }
 
         [Fact]

@@ -154,8 +154,9 @@ namespace TELBELIA.DRTool.BusinessLogic.Discovery
         }
 
         /// <summary>
-        /// The device as the engine read it; its target info also gets the TCP port chosen in the
-        /// wizard, and the login settings stay in DiscoveryParams.
+        /// The device as the engine read it, with the host name the device layer reads; its target
+        /// info also gets the TCP port chosen in the wizard, and the login settings stay in
+        /// DiscoveryParams.
         /// </summary>
         private static DiscoveredDeviceModel ToDeviceModel(Hashtable found, CommunicationParams settings)
         {
@@ -169,7 +170,7 @@ namespace TELBELIA.DRTool.BusinessLogic.Discovery
                 VendorName = (string)found[SnmpDiscoveryService.BRAND_NAME],
                 SerialNumber = (string)found[SnmpDiscoveryService.SERIAL_NUMBER],
                 MacAddress = (string)found[SnmpDiscoveryService.MAC_ADDRESS],
-                HostName = (string)found[SnmpDiscoveryService.HOST_NAME],
+                HostName = DevicePropertiesHelper.GetHostName((string)found[SnmpDiscoveryService.ABSOLUTE_MODEL_NAME], targetInfo),
                 IpAddress = (string)targetInfo["address"],
                 DiscoveryParams = settings,
                 Properties = found,

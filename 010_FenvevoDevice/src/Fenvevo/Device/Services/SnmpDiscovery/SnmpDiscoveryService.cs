@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
+using Fenvevo.Core.Adaptors;
 using Fenvevo.Core.Adaptors.Interfaces;
 using Fenvevo.Core.Adaptors.Snmp;
 using Fenvevo.Core.Adaptors.Snmp.SnmpWrapper;
@@ -21,15 +22,15 @@ namespace Fenvevo.Device.Services.SnmpDiscovery
     {
         public const string DISCOVERY = "snmp-discovery:";
         public const string TARGET_INFO = "target-info";
-        public const string HOST_NAME = "host-name";
         public const string MAC_ADDRESS = "mac-address";
         public const string SERIAL_NUMBER = "serial-number";
         public const string BRAND_NAME = "brand-name";
         public const string MODEL_NAME = "model-name";
         public const string ABSOLUTE_MODEL_NAME = "absolute-model-name";
 
-        // sysName, ifPhysAddress of the first interface, hrDeviceDescr of the first device,
-        // prtGeneralSerialNumber, and ppmPrinterIEEE1284DeviceId ("MFG:<brand>;MDL:<model>;...").
+        // sysName (asked to see that the device answers), ifPhysAddress of the first interface,
+        // hrDeviceDescr of the first device, prtGeneralSerialNumber, and ppmPrinterIEEE1284DeviceId
+        // ("MFG:<brand>;MDL:<model>;...").
         private const string SysNameOid = "1.3.6.1.2.1.1.5.0";
         private const string MacAddressOid = "1.3.6.1.2.1.2.2.1.6.1";
         private const string DeviceDescrOid = "1.3.6.1.2.1.25.3.2.1.3.1";
@@ -37,9 +38,6 @@ namespace Fenvevo.Device.Services.SnmpDiscovery
         private const string DeviceIdOid = "1.3.6.1.4.1.2699.1.2.1.2.1.1.3.1";
 
         private const int MaxParallelRequests = 16;
-
-        private static readonly object initLock = new object();
-        private static bool snmpInitialized;
 
         private readonly Hashtable _snmpInfo = new Hashtable();
 
@@ -85,23 +83,6 @@ namespace Fenvevo.Device.Services.SnmpDiscovery
             });
         }
 
-        /// <summary>
-        /// The adaptor as AdaptorFactory.Instance.GetSnmpAdaptor() hands it out: the library
-        /// initialised once, then a new SnmpAdaptor.
-        /// </summary>
-        private static ISnmpAdaptor GetAdaptor()
-        {
-            lock (initLock)
-            {
-                if (!snmpInitialized)
-                {
-                    Snmp.Initialize();
-                    snmpInitialized = true;
-                }
-            }
-            return new SnmpAdaptor();
-        }
-
         private Hashtable GetTargetInfo(string ip)
         {
             var targetInfo = (Hashtable)_snmpInfo.Clone();
@@ -117,7 +98,7 @@ namespace Fenvevo.Device.Services.SnmpDiscovery
         {
             var responders = new Responders();
             var target = new SnmpTarget(GetTargetInfo(address));
-            ISnmpAdaptor adaptor = GetAdaptor();
+            ISnmpAdaptor adaptor = AdaptorFactory.Instance.GetSnmpAdaptor();
             adaptor.SendGet(target, SysNameOid, responders);
             Thread.Sleep(target.Timeout * (target.Retry + 1));
             adaptor.StopAsyncSessions();
@@ -132,9 +113,8 @@ namespace Fenvevo.Device.Services.SnmpDiscovery
         {
             Hashtable targetInfo = GetTargetInfo(ip);
             var target = new SnmpTarget(targetInfo);
-            ISnmpAdaptor adaptor = GetAdaptor();
-            SnmpValue hostName = GetValue(adaptor, target, SysNameOid);
-            if (hostName == null)
+            ISnmpAdaptor adaptor = AdaptorFactory.Instance.GetSnmpAdaptor();
+            if (GetValue(adaptor, target, SysNameOid) == null)
                 return null;
 
             string deviceId = GetValue(adaptor, target, DeviceIdOid)?.ToString();
@@ -142,7 +122,6 @@ namespace Fenvevo.Device.Services.SnmpDiscovery
             return new Hashtable
             {
                 { TARGET_INFO, targetInfo },
-                { HOST_NAME, hostName.ToString() },
                 { MAC_ADDRESS, GetValue(adaptor, target, MacAddressOid)?.ToHexString(':') },
                 { SERIAL_NUMBER, GetValue(adaptor, target, SerialNumberOid)?.ToString() },
                 { BRAND_NAME, GetDeviceIdField(deviceId, "MFG") },
