@@ -11,10 +11,10 @@ namespace TELBELIA.DRTool
     /// </summary>
     internal class CommunicationSettingsDlg : Form
     {
-        private readonly TextBox _textBoxLogin = new TextBox { Width = 200 };
-        private readonly TextBox _textBoxPassword = new TextBox { Width = 200, UseSystemPasswordChar = true };
-        private readonly TextBox _textBoxCenterPassword = new TextBox { Width = 200, UseSystemPasswordChar = true };
-        private readonly CheckBox _checkBoxLocal = new CheckBox { Text = StringResource.DEVICE_COMMUNICATION_SETTINGS_DLG_AUTHENTICATE_LOCAL, AutoSize = true };
+        private readonly TextBox _textBoxLogin = new TextBox();
+        private readonly TextBox _textBoxPassword = new TextBox { UseSystemPasswordChar = true };
+        private readonly TextBox _textBoxCenterPassword = new TextBox { UseSystemPasswordChar = true };
+        private readonly CheckBox _checkBoxLocal = new CheckBox { Text = StringResource.DEVICE_COMMUNICATION_SETTINGS_DLG_AUTHENTICATE_LOCAL };
 
         /// <summary>
         /// Starts from the given settings (those of the first selected device, or none).
@@ -25,24 +25,16 @@ namespace TELBELIA.DRTool
             FormBorderStyle = FormBorderStyle.FixedDialog;
             StartPosition = FormStartPosition.CenterParent;
             MinimizeBox = MaximizeBox = ShowInTaskbar = false;
-            AutoSize = true;
-            AutoSizeMode = AutoSizeMode.GrowAndShrink;
-            Padding = new Padding(10);
+            ClientSize = new Size(480, 200);
 
-            var table = new TableLayoutPanel { ColumnCount = 2, AutoSize = true, Dock = DockStyle.Fill };
-            AddRow(table, StringResource.DEVICE_COMMUNICATION_SETTINGS_DLG_USER_LABEL, _textBoxLogin);
-            AddRow(table, StringResource.DEVICE_COMMUNICATION_SETTINGS_DLG_PASSWORD_LABEL, _textBoxPassword);
-            AddRow(table, StringResource.DEVICE_COMMUNICATION_SETTINGS_DLG_CENTER_PASSWORD_LABEL, _textBoxCenterPassword);
-            AddRow(table, StringResource.DEVICE_COMMUNICATION_SETTINGS_DLG_AUTHENTICATE_LABEL, _checkBoxLocal);
-            var buttonOk = new Button { Text = StringResource.BUTTON_TEXT_OK, DialogResult = DialogResult.OK };
-            var buttonCancel = new Button { Text = StringResource.BUTTON_TEXT_CANCEL, DialogResult = DialogResult.Cancel };
-            var buttons = new FlowLayoutPanel { FlowDirection = FlowDirection.RightToLeft, AutoSize = true, Dock = DockStyle.Fill };
-            buttons.Controls.AddRange(new Control[] { buttonCancel, buttonOk });
-            table.Controls.Add(buttons, 0, table.RowCount);
-            table.SetColumnSpan(buttons, 2);
-            var group = new GroupBox { Text = StringResource.DEVICE_COMMUNICATION_SETTINGS_DLG_DEVICE_SETTINGS, AutoSize = true, Dock = DockStyle.Fill };
-            group.Controls.Add(table);
-            Controls.Add(group);
+            var group = new GroupBox { Text = StringResource.DEVICE_COMMUNICATION_SETTINGS_DLG_DEVICE_SETTINGS, Location = new Point(10, 10), Size = new Size(460, 145) };
+            AddRow(group, 0, StringResource.DEVICE_COMMUNICATION_SETTINGS_DLG_USER_LABEL, _textBoxLogin);
+            AddRow(group, 1, StringResource.DEVICE_COMMUNICATION_SETTINGS_DLG_PASSWORD_LABEL, _textBoxPassword);
+            AddRow(group, 2, StringResource.DEVICE_COMMUNICATION_SETTINGS_DLG_CENTER_PASSWORD_LABEL, _textBoxCenterPassword);
+            AddRow(group, 3, StringResource.DEVICE_COMMUNICATION_SETTINGS_DLG_AUTHENTICATE_LABEL, _checkBoxLocal);
+            var buttonOk = new Button { Text = StringResource.BUTTON_TEXT_OK, DialogResult = DialogResult.OK, Location = new Point(300, 165) };
+            var buttonCancel = new Button { Text = StringResource.BUTTON_TEXT_CANCEL, DialogResult = DialogResult.Cancel, Location = new Point(390, 165) };
+            Controls.AddRange(new Control[] { group, buttonOk, buttonCancel });
             AcceptButton = buttonOk;
             CancelButton = buttonCancel;
 
@@ -66,11 +58,12 @@ namespace TELBELIA.DRTool
             settings.IsLocalAuth = _checkBoxLocal.Checked;
         }
 
-        private static void AddRow(TableLayoutPanel table, string label, Control control)
+        private static void AddRow(GroupBox group, int row, string label, Control control)
         {
-            table.Controls.Add(new Label { Text = label, AutoSize = true, Anchor = AnchorStyles.Left }, 0, table.RowCount);
-            table.Controls.Add(control, 1, table.RowCount);
-            table.RowCount++;
+            control.Location = new Point(160, 25 + row * 28);
+            control.Size = new Size(285, 20);
+            group.Controls.Add(new Label { Text = label, Location = new Point(10, 28 + row * 28), Size = new Size(145, 20) });
+            group.Controls.Add(control);
         }
     }
 }
