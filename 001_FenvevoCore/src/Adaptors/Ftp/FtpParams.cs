@@ -55,7 +55,7 @@ namespace Fenvevo.Core.Adaptors.Ftp
 				return;
 			}
 			value = targetinfo["snmp-timeout"];
-			if (value != null) this.timeout = (int)value;
+			if (value != null) this.timeout = (int)value * 1000; // seconds, as SnmpTarget reads it
 		}
 
         

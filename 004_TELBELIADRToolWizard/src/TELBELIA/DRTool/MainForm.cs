@@ -7,6 +7,7 @@ using TELBELIA.DRTool.Domain.Discovery;
 using TELBELIA.DRTool.Extension;
 using TELBELIA.DRTool.Resources;
 using TELBELIA.DRTool.Wizard.Presentation;
+using TELBELIA.DRTool.Wizard.View.FirmwareUpgrade.Gui;
 
 namespace TELBELIA.DRTool
 {
@@ -25,6 +26,7 @@ namespace TELBELIA.DRTool
             StartPosition = FormStartPosition.CenterScreen;
 
             AddButton(StringResource.TOOLTIP_ADD_DEVICES, SearchPrintersClick);
+            AddButton(StringResource.TOOLTIP_FIRMWARE_UPGRADE, FirmwareUpgradeClick);
 
             _listViewDevices.Dock = DockStyle.Fill;
             _listViewDevices.View = System.Windows.Forms.View.Details;
@@ -102,6 +104,20 @@ namespace TELBELIA.DRTool
             {
                 if (wizard.ShowDialog(this) == DialogResult.OK)
                     DiscoveryParams = wizard.WizardModel.DiscoveryParams;
+            }
+        }
+
+        /// <summary>
+        /// Runs the firmware upgrade wizard for the selected devices; Upgrade runs the progress dialog.
+        /// </summary>
+        private void FirmwareUpgradeClick(object sender, EventArgs e)
+        {
+            using (var wizard = new FirmwareUpgradeWizardDlg(SelectedDevices))
+            {
+                if (wizard.ShowDialog(this) != DialogResult.OK)
+                    return;
+                using (var progress = new FirmwareUpgradeProgressDlg(wizard.Devices, wizard.Firmware))
+                    progress.ShowDialog(this);
             }
         }
     }

@@ -13,7 +13,6 @@ using TELBELIA.DRTool.Domain.Discovery;
 using TELBELIA.DRTool.Resources;
 using TELBELIA.DRTool.Wizard.View.FirmwareUpgrade.Gui.Models;
 using TELBELIA.DRTool.Wizard.View.FirmwareUpgrade.Gui.Models.Enums;
-using TELBELIA.DRTool.Wizard.View.FirmwareUpgrade.Gui.Sorters;
 using Fenvevo.Device.Controllers.FirmwareController;
 using Fenvevo.Device.Services.FirmwareUpgradeService;
 using Fenvevo.Device.Services.FirmwareUpgradeService.Models;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using TELBELIA.DRTool.Wizard.View.FirmwareUpgrade.Gui.Models;
 using TELBELIA.DRTool.Domain.Discovery;
 using TELBELIA.DRTool.Resources;
-using TELBELIA.DRTool.Utilities.LogsView;
 using Fenvevo.Device.Controllers.FirmwareController;
 using Fenvevo.Device.Services.FirmwareUpgradeService.Models;
 

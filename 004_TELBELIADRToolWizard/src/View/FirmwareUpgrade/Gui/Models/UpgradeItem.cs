@@ -1,5 +1,5 @@
 using Fenvevo.Device.Services.FirmwareUpgradeService.Models;
-using static TELBELIA.DRTool.Wizard.View.FirmwareUpgrade.Gui.Models.Enums;
+using TELBELIA.DRTool.Wizard.View.FirmwareUpgrade.Gui.Models.Enums;
 
 namespace TELBELIA.DRTool.Wizard.View.FirmwareUpgrade.Gui.Models
 {
