@@ -3,5 +3,7 @@
 cd "$(dirname "$0")"
 dotnet build DRTool.csproj -nologo -v q || exit 1
 export MONO_IOMAP=all MIBS=
+# The stand-in devices (left running; device.sh stop ends them).
+stubs/device/device.sh start >/dev/null || exit 1
 if [ -z "$DISPLAY" ]; then exec xvfb-run -a mono bin/Debug/net48/DRTool.exe "$@"; fi
 exec mono bin/Debug/net48/DRTool.exe "$@"
