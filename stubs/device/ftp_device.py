@@ -4,9 +4,8 @@ device's address that takes a firmware file from anyone and installs it.
 
 A received file is installed when it is a firmware file (see FirmwareController: the signature line,
 key=value lines up to an empty line, then the image) whose "model" names the device's model
-(hrDeviceDescr in the device's state). After the install time, each component's version object gets
-the file's version, and every object of the device's state that showed the old version shows the new
-one, so the device then reports the new versions over SNMP.
+(hrDeviceDescr in the device's state). After the install time, each component's version object that
+the device has gets the file's version, so the device then reports the new versions over SNMP.
 
     ftp_device.py ADDRESS PORT STATE [INSTALL_SECONDS]
 """
@@ -58,12 +57,8 @@ def install(state_path, fields):
         oids = VERSION_OIDS.get(category, [])
         oid = oids[seen.count(category)] if seen.count(category) < len(oids) else None
         seen.append(category)
-        if oid not in objects:
-            continue
-        old = objects[oid][1]
-        for entry in objects.values():
-            if entry[0] == "string" and old and old in entry[1]:
-                entry[1] = entry[1].replace(old, version)
+        if oid in objects:
+            objects[oid][1] = version
     save(state_path, state)
 
 
