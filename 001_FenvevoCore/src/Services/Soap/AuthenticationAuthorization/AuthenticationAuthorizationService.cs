@@ -34,4 +34,46 @@ namespace Fenvevo.Core.Services.Soap.AuthenticationAuthorization {
 
     [XmlType(Namespace=AuthenticationAuthorizationService.@namespace)]
     public enum AUTHENTICATION_TYPE { LOCAL, NETWORK }
+
+    [XmlType(Namespace=AuthenticationAuthorizationService.@namespace)]
+    public enum ON_OFF_TYPE { OFF, ON }
+
+    /// <summary>
+    /// Password randomness policy levels, as the cloud contract (005 PasswordRandomnessTypeEnum) names them.
+    /// </summary>
+    [XmlType(Namespace=AuthenticationAuthorizationService.@namespace)]
+    public enum PASSWORD_RANDOMNESS_TYPE { NO_LIMITATION, ONE_LETTER_OR_HIGHER }
+
+    /// <summary>
+    /// The device's login modes (the web login of 006 tries local, network and off).
+    /// </summary>
+    [XmlType(Namespace=AuthenticationAuthorizationService.@namespace)]
+    public enum AUTHENTICATION_STATUS_TYPE { OFF, LOCAL, NETWORK }
+
+    /// <summary>
+    /// A user's access level on the device (administrator or plain user, as 006 AccessLevel tells them).
+    /// </summary>
+    [XmlType(Namespace=AuthenticationAuthorizationService.@namespace)]
+    public enum ACCESS_LEVEL_TYPE { ADMINISTRATOR, USER }
+
+    /// <summary>
+    /// A user's job authorization. No file reads or names its members, so it holds none: the serializer skips its elements.
+    /// </summary>
+    [XmlType(Namespace=AuthenticationAuthorizationService.@namespace)]
+    public class JOB_AUTHORIZATION_ENTRY {
+    }
+
+    [XmlType(Namespace=AuthenticationAuthorizationService.@namespace)]
+    public class DATE_TIME_ENTRY {
+        public int second { get; set; }
+        public int minute { get; set; }
+        public int hour { get; set; }
+        public int day { get; set; }
+        public int month { get; set; }
+        public int year { get; set; }
+        public int wday { get; set; }
+        public int yday { get; set; }
+        public int is_dst { get; set; }
+        public int time_zone { get; set; }
+    }
 }
