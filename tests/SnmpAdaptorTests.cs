@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Text;
+using Fenvevo.Core.Adaptors;
 using Fenvevo.Core.Adaptors.Interfaces;
 using Fenvevo.Core.Adaptors.Snmp;
 using Fenvevo.Core.Adaptors.Snmp.SnmpWrapper;
@@ -15,7 +16,6 @@ namespace DRTool.Tests
     /// </summary>
     public class SnmpAdaptorTests
     {
-        private static bool initialized;
         private const string SysName = "1.3.6.1.2.1.1.5.0";
         private const string Serial = "1.3.6.1.2.1.43.5.1.1.17.1";
         private const string ConnectionMode = "1.3.6.1.4.1.1347.42.22.3.5.0";
@@ -44,21 +44,9 @@ namespace DRTool.Tests
             return info;
         }
 
-        /// <summary>
-        /// The adaptor as AdaptorFactory.Instance.GetSnmpAdaptor() gives it: the library initialised
-        /// once, then a new SnmpAdaptor. (The factory joins the build with the SOAP request types.)
-        /// </summary>
         private static ISnmpAdaptor Adaptor()
         {
-            lock (typeof(SnmpAdaptorTests))
-            {
-                if (!initialized)
-                {
-                    Snmp.Initialize();
-                    initialized = true;
-                }
-            }
-            return new SnmpAdaptor();
+            return AdaptorFactory.Instance.GetSnmpAdaptor();
         }
 
         private static SnmpData Get(Hashtable targetInfo, string oid)
