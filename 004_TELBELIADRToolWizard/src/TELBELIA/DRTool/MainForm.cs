@@ -9,6 +9,7 @@ using TELBELIA.DRTool.Domain.Discovery;
 using TELBELIA.DRTool.Extension;
 using TELBELIA.DRTool.Resources;
 using TELBELIA.DRTool.Wizard.Presentation;
+using TELBELIA.DRTool.Wizard.View.FirmwareUpgrade.Gui;
 
 namespace TELBELIA.DRTool
 {
@@ -28,6 +29,7 @@ namespace TELBELIA.DRTool
 
             AddButton(StringResource.TOOLTIP_ADD_DEVICES, SearchPrintersClick);
             AddRegistrationButtons();
+            AddButton(StringResource.TOOLTIP_FIRMWARE_UPGRADE, FirmwareUpgradeClick);
 
             _listViewDevices.Dock = DockStyle.Fill;
             _listViewDevices.View = System.Windows.Forms.View.Details;
@@ -108,6 +110,20 @@ namespace TELBELIA.DRTool
                     DiscoveryParams = wizard.WizardModel.DiscoveryParams;
                     RunDiscovery(DiscoveryParams);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Runs the firmware upgrade wizard for the selected devices; Upgrade runs the progress dialog.
+        /// </summary>
+        private void FirmwareUpgradeClick(object sender, EventArgs e)
+        {
+            using (var wizard = new FirmwareUpgradeWizardDlg(SelectedDevices))
+            {
+                if (wizard.ShowDialog(this) != DialogResult.OK)
+                    return;
+                using (var progress = new FirmwareUpgradeProgressDlg(wizard.Devices, wizard.Firmware))
+                    progress.ShowDialog(this);
             }
         }
 
