@@ -122,6 +122,25 @@ namespace DRTool.Tests
         }
 
         [Fact]
+        public void DeviceWhoseSoapLoginDoesNotAnswerIsRegisteredThroughItsWebInterface()
+        {
+            var device = Device("127.0.0.2", "JRV4X05002", "JALROVIK MF 4050ci");
+            Initialized(device).Unregister();
+            // The stand-in's SOAP services answer on HTTP only.
+            device.DiscoveryParams.UseSsl = true;
+            var settings = ManagerSettingsModel.Default;
+            settings.Url = Service;
+            settings.AccessCode = "Ab12Cd34";
+            settings.RemoteMaintenanceConnection = new RemoteMaintenanceConnection();
+            var service = RegistrationServiceFactory.Get(device, settings, settings);
+
+            Assert.Equal(DetailedStatusEnum.AlreadyRegistered, service.Initialize());
+            Assert.Equal(RegistrationStatusEnum.Registered, service.Register("lobby").RegistrationStatus);
+            Assert.Equal(RegistrationStatusEnum.Registered, service.IsDeviceRegistered().RegistrationStatus);
+            Assert.True(ServiceHolds("JRV4X05002"));
+        }
+
+        [Fact]
         public void WrongDevicePasswordIsAnAuthenticationError()
         {
             var device = Device("127.0.0.2", "JRV4X05002", "JALROVIK MF 4050ci", "wrong");

@@ -136,6 +136,7 @@ namespace Fenvevo.Core.Adaptors.Soap
 						try
 						{							
 							requested2 = this.sendRequest(httpURL, request, out wr2);
+							wr2.GetResponse().Close();
 						}
 						catch(WebException err)
 						{
