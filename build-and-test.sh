@@ -4,8 +4,10 @@ cd "$(dirname "$0")"
 dotnet build tests/DRTool.Tests.csproj -nologo -v q || exit 1
 runner=$(ls "$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 mkdir -p .run
+services=$(stubs/rms/service.sh start) || { stubs/rms/service.sh stop $services; exit 1; }
 xvfb-run -a mono "$runner" tests/bin/Debug/net48/DRTool.Tests.dll -noshadow -xml .run/results.xml
 status=$?
+[ -n "$services" ] && stubs/rms/service.sh stop $services
 python3 - <<'PY'
 import xml.etree.ElementTree as E
 a = E.parse('.run/results.xml').getroot().findall('assembly')

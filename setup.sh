@@ -1,6 +1,6 @@
 #!/bin/sh
 # Installs the Debian packages the build, the tests and the stand-ins need.
-packages="mono-complete xvfb xauth"
+packages="mono-complete xvfb xauth prosody mosquitto tinyproxy"
 missing=""
 for p in $packages; do
     dpkg -s "$p" >/dev/null 2>&1 || missing="$missing $p"

@@ -60,6 +60,10 @@ namespace TELBELIA.DRTool.Api.DataContracts
     {
         public XMPP_SETTING_ENTRY xmpp_setting { get; set; }
 
+        public MQTT_SETTING_ENTRY mqtt_setting { get; set; }
+
+        public AGENT_CONNECTION_SETTING_ENTRY agent_connection_setting { get; set; }
+
         [XmlElement("discovery_setting")]
         public DISCOVERY_SETTING_ENTRY[] discovery_setting { get; set; }
 

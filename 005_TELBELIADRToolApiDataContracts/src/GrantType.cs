@@ -27,6 +27,14 @@ namespace TELBELIA.DRTool.Api.DataContracts
         Refresh,
         [EnumMember(Value = "new-password")]
         [XmlEnum("new-password")]
-        NewPassword
+        NewPassword,
+        /// <summary>
+        /// Sign-in with the access code: the same grant as TemporaryCode ("code").
+        /// </summary>
+        AccessCode = TemporaryCode,
+        /// <summary>
+        /// Sign-in with user name and password: the same grant as Password ("password").
+        /// </summary>
+        UserName = Password
     }
 }

@@ -356,7 +356,7 @@ namespace JALROVIK.XmppTCPClient {
             Send(string.Format("<stream:stream xmlns='jabber:client' xmlns:stream='http://etherx.jabber.org/streams' to='{0}' version='1.0'>", domain), "sasl_9");
           break;
           case 10:
-            Read("sasl_10", 512);
+            Read("sasl_10", READ_SIZE);
           break;
         }
       return true;
@@ -566,12 +566,16 @@ namespace JALROVIK.XmppTCPClient {
       switch(asyncResult.AsyncState.ToString()){ // Analyzes to What msg the Server reacted & specify next protocol
         case "tls_1": StartTLS(2); return;
         case "tls_3": StartTLS(4); return;
-        case "sasl_1": StartSASL(2); return;
+        case "sasl_1": // a server may send its features in the same read as the stream header
+          var features = Encoding.UTF8.GetString(data).IndexOf("<stream:features");
+          if(features < 0) { StartSASL(2); return; }
+          data = Encoding.UTF8.GetBytes(Encoding.UTF8.GetString(data).Substring(features));
+          StartSASL(3); return;
         case "sasl_2": StartSASL(3); return;
         case "sasl_4": StartSASL(5); return;
         case "sasl_6": StartSASL(7); return;
         case "sasl_8": StartSASL(9); return;
-        case "sasl_10": FinishConnect(0); return;
+        case "sasl_10": FinishConnect(Encoding.UTF8.GetString(data).Contains("<stream:features>") ? 1 : 0); return;
         case "connect_0":
           var position = Encoding.UTF8.GetString(data).IndexOf("<stream:features>");
           logger.DebugFormat("XmppClientAsync.ReadCallback()::position of start tag={0}", position);
@@ -588,9 +592,9 @@ namespace JALROVIK.XmppTCPClient {
         case "connect_2": FinishConnect(3); return;
         case "connect_4": FinishConnect(5); return;
         case "connect_7": FinishConnect(8); return;
-        case "connect_9": FinishConnect(10); return;
         case "connect_10": FinishConnect(11); return;
         case "connect_11": FinishConnect(12); return;
+        case "connect_9": // a server may answer the presence in the same read as the replies before it
         case "connect_12":
           streamReader = new StreamReader(READ_SIZE);
           streamReader.PacketReceived += streamReader_PacketReceived;

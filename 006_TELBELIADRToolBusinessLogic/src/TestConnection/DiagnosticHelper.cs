@@ -140,9 +140,9 @@ namespace TELBELIA.DRTool.BusinessLogic.TestConnection
         /// Looks up a configured API entry by exact name and throws ConfigurationException when
         /// none matches.
         /// </summary>
-        public Api Get(string key, MyConfigInstanceCollection collection)
+        public Domain.AppSection.Api Get(string key, MyConfigInstanceCollection collection)
         {
-            foreach (Api member in collection)
+            foreach (Domain.AppSection.Api member in collection)
             {
                 if (member.Name == key)
                 {

@@ -111,7 +111,7 @@ namespace TELBELIA.DRTool.BusinessLogic.TestConnection
 
 			// URLs are bucketed by Type: empty or null goes to devices, and "agent", "package" and
 			// "auth" go to their own lists. Any other Type is tested but dropped from the result.
-			foreach (Api t in urls.Instances)
+			foreach (Domain.AppSection.Api t in urls.Instances)
 			{
 				UrlTestResult urlTestResult = new UrlTestResult(t.Url);
 				urlTestResult.Text = t.Text;

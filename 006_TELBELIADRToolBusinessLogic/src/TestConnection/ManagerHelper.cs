@@ -5,6 +5,7 @@ using System.Text;
 using System.Xml.Linq;
 using System.Xml.XPath;
 using TELBELIA.DRTool.Api;
+using TELBELIA.DRTool.Api.DataContracts;
 using TELBELIA.DRTool.Api.DataContracts.Token;
 using TELBELIA.DRTool.BusinessLogic.TestConnection.Abstract;
 using TELBELIA.DRTool.Common.Authorization.Entities;
@@ -137,7 +138,10 @@ namespace TELBELIA.DRTool.BusinessLogic.TestConnection
 				}
 			}
 
-			return XmlHelper.Deserialize<TokenResponse>(((HttpWebResponse)webRequest.GetResponse()).GetResponseStream());
+			using (var response = (HttpWebResponse)webRequest.GetResponse())
+			{
+				return XmlHelper.Deserialize<TokenResponse>(response.GetResponseStream());
+			}
 		}
 
 		private static void MaskValue(XDocument xml, string xpath, Func<string, string> mask)

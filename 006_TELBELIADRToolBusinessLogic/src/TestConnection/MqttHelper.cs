@@ -42,7 +42,7 @@ namespace TELBELIA.DRTool.BusinessLogic.TestConnection
 			// WebSocket-only MQTT runs over the HTTPS port, which lets the connection pass through
 			// the configured web proxy.
 			MqttTransportSettings mqttSetting =
-				new MqttTransportSettings(TransportType.Mqtt_WebSocket_Only)
+				new MqttTransportSettings(Microsoft.Azure.Devices.Client.TransportType.Mqtt_WebSocket_Only)
 				{
 					KeepAliveInSeconds = 30,
 					Proxy = ManagerHelper.CreateProxy(managerSettings.Proxy)

@@ -1,12 +1,23 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
+using System.Diagnostics;
 using System.Drawing;
+using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml.Linq;
+using TELBELIA.DRTool.BusinessLogic;
+using TELBELIA.DRTool.Common.Logger;
+using TELBELIA.DRTool.Domain.AppSection;
 using TELBELIA.DRTool.Domain.Discovery;
+using TELBELIA.DRTool.Domain.Settings;
 using TELBELIA.DRTool.Extension;
 using TELBELIA.DRTool.Resources;
+using TELBELIA.DRTool.Wizard.Model;
 using TELBELIA.DRTool.Wizard.Presentation;
+using TELBELIA.DRTool.Wizard.View.Preferences;
 
 namespace TELBELIA.DRTool
 {
@@ -25,6 +36,11 @@ namespace TELBELIA.DRTool
             StartPosition = FormStartPosition.CenterScreen;
 
             AddButton(StringResource.TOOLTIP_ADD_DEVICES, SearchPrintersClick);
+            AddButton(StringResource.TOOLTIP_PREFERENCES, PreferencesClick);
+            AddButton(StringResource.TOOLTIP_HELP_F1, (s, e) => ShowHelp());
+            KeyPreview = true;
+            KeyDown += (s, e) => { if (e.KeyCode == Keys.F1) ShowHelp(); };
+            Preferences = PreferencesModel.Load();
 
             _listViewDevices.Dock = DockStyle.Fill;
             _listViewDevices.View = System.Windows.Forms.View.Details;
@@ -51,6 +67,16 @@ namespace TELBELIA.DRTool
         /// Parameters of the last discovery wizard closed with Start; null before the first.
         /// </summary>
         public DiscoveryParams DiscoveryParams { get; private set; }
+
+        /// <summary>
+        /// The remote maintenance settings of Preferences, as last saved.
+        /// </summary>
+        public PreferencesModel Preferences { get; private set; }
+
+        public ManagerSettingsModel ManagerSettings
+        {
+            get { return Preferences.Manager; }
+        }
 
         /// <summary>
         /// The devices the user has selected in the list.
@@ -102,6 +128,42 @@ namespace TELBELIA.DRTool
             {
                 if (wizard.ShowDialog(this) == DialogResult.OK)
                     DiscoveryParams = wizard.WizardModel.DiscoveryParams;
+            }
+        }
+
+        /// <summary>
+        /// Opens Preferences; OK saves its settings.
+        /// </summary>
+        private void PreferencesClick(object sender, EventArgs e)
+        {
+            using (var dialog = new PreferencesDlg(Preferences))
+            {
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    Preferences = dialog.Preferences;
+                    Preferences.Save();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Opens the online help page that the OnlineHelp section and PageMapping.xml give for the UI language.
+        /// </summary>
+        private void ShowHelp()
+        {
+            string url = null;
+            try
+            {
+                var help = (OnlineHelpSection)ConfigurationManager.GetSection(OnlineHelpSection.SectionName);
+                var pageMapping = XDocument.Load(Path.Combine(Application.StartupPath, "PageMapping.xml"));
+                url = new OnlineHelpBuilder().GetUrl(help.Url, help.UserName, help.Password, pageMapping, CultureInfo.CurrentUICulture);
+                Log.InfoFormat("MainForm.ShowHelp url={0}", url);
+                Process.Start(url);
+            }
+            catch (Exception ex)
+            {
+                Log.Error("MainForm.ShowHelp", ex);
+                MessageBox.Show(this, url + Environment.NewLine + ex.Message, StringResource.TOOLTIP_HELP_F1);
             }
         }
     }

@@ -520,8 +520,14 @@ namespace TELBELIA.DRTool.BusinessLogic.Registration.WcfClient
 
 				// Error status codes throw here and end in the catch, so callers see them as null
 				// rather than as a response.
-				var response = (HttpWebResponse) request.GetResponse();
-				return response.GetResponseStream();
+				using (var response = (HttpWebResponse) request.GetResponse())
+				{
+					// The body is copied so that the response is closed and its connection released.
+					var body = new MemoryStream();
+					response.GetResponseStream().CopyTo(body);
+					body.Position = 0;
+					return body;
+				}
 			}
 			catch (Exception ex)
 			{
@@ -548,8 +554,14 @@ namespace TELBELIA.DRTool.BusinessLogic.Registration.WcfClient
 				request.Method = "GET";
 				request.Proxy = ManagerHelper.CreateProxy(_settings.Proxy);
 
-				var response = (HttpWebResponse) request.GetResponse();
-				return response.GetResponseStream();
+				using (var response = (HttpWebResponse) request.GetResponse())
+				{
+					// The body is copied so that the response is closed and its connection released.
+					var body = new MemoryStream();
+					response.GetResponseStream().CopyTo(body);
+					body.Position = 0;
+					return body;
+				}
 			}
 			catch (Exception ex)
 			{

@@ -27,5 +27,9 @@ namespace TELBELIA.DRTool.Common.Authorization.Entities {
         [XmlEnum("EXTERNAL_SERVICE"),
         EnumMember(Value = "EXTERNAL_SERVICE")]
         ExternalService,
+
+        [XmlEnum("BOX_CONFIGURATOR"),
+        EnumMember(Value = "BOX_CONFIGURATOR")]
+        BoxConfigurator,
     }
 }

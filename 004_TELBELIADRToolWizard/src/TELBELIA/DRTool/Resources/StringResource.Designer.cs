@@ -4438,6 +4438,15 @@ namespace TELBELIA.DRTool.Resources {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Test connection.
+        /// </summary>
+        internal static string SETTINGS_TEST_CONNECTION {
+            get {
+                return ResourceManager.GetString("SETTINGS_TEST_CONNECTION", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to BOSH URL.
         /// </summary>
         internal static string SETTINGS_XMPP_BOSH_URL_LABEL {

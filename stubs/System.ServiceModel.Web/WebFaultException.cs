@@ -1,0 +1,24 @@
+// Replacement for System.ServiceModel.Web.WebFaultException<T>, which Mono's System.ServiceModel.Web
+// lacks: without it 005 XmlHelper fails to load on its first call. Only the members XmlHelper uses.
+using System;
+using System.Net;
+
+namespace System.ServiceModel.Web
+{
+    /// <summary>
+    /// An error carrying a detail object and the HTTP status that describes it.
+    /// </summary>
+    public class WebFaultException<T> : Exception
+    {
+        public WebFaultException(T detail, HttpStatusCode statusCode)
+            : base(statusCode + ": " + detail)
+        {
+            Detail = detail;
+            StatusCode = statusCode;
+        }
+
+        public T Detail { get; private set; }
+
+        public HttpStatusCode StatusCode { get; private set; }
+    }
+}
