@@ -2,8 +2,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.DeviceSettings {
     
     
     /// <summary>
-    /// The device's HTTP proxy setting. proxy_auto_detect_setting carries only its Specified flag
-    /// here; its value type is the service's ON_OFF_TYPE.
+    /// The device's HTTP proxy setting.
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.jalrovikmita.com/ws/km-wsdl/setting/device_setting")]
@@ -33,10 +32,13 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.DeviceSettings {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool proxy_port_number_sslSpecified { get; set; }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public ON_OFF_TYPE proxy_auto_detect_setting { get; set; }
+        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool proxy_auto_detect_settingSpecified { get; set; }
         
-        [System.Xml.Serialization.XmlElementAttribute("proxy_account", Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute("proxy_account", Order=6)]
         public PROXY_ACCOUNT_ENTRY[] proxy_account { get; set; }
     }
     
