@@ -20,7 +20,7 @@ namespace DeviceSettings
         /// Internal "On"/"Off" strings become booleans, the internal TLS/Hash/
         /// EncryptionProtocol control types become the network security models.
         /// </summary>
-        public static NetworkSettings ToNetworkSettings(DeviceSettingsValues settings)
+        public static NetworkSettings ToNetworkSettings(this DeviceSettingsValues settings)
         {
             // A null input gives a null model rather than a model whose parts are all null.
             if (settings == null)

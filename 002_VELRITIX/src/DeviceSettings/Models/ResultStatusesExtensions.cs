@@ -1,6 +1,5 @@
 using Fenvevo.Core.Adaptors.Snmp.SnmpWrapper;
 using System.Collections.Generic;
-using DeviceSettings.Models.Enums;
 using VELRITIX.Worker.DeviceSettingsCore.ExternalDependencies;
 
 namespace DeviceSettings.Models

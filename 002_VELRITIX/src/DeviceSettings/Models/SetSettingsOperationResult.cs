@@ -1,4 +1,3 @@
-using DeviceSettings.Models.Enums;
 using System.Collections.Generic;
 
 namespace DeviceSettings.Models

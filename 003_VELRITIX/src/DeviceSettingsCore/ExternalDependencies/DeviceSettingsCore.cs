@@ -417,6 +417,12 @@ namespace VELRITIX.Utility.DomainModel.DeviceSettings.Models.Properties
     /// </summary>
     public class CommonPropertyGridInfo : PropertyMapEntry, IMergeDeviceSettings<CommonPropertyGridInfo>
     {
+        public CommonPropertyGridInfo(DeviceSettingsGridId gridId, DeviceSettingsCategory apiCategory, DeviceSettingsUICategory uiCategory, DeviceSettingsUISection uiSection, int? supportId, List<CommonPropertyInfo> properties)
+            : base((int)gridId, supportId ?? (int)gridId, apiCategory, uiCategory, uiSection)
+        {
+            Properties = properties;
+        }
+
         /// <summary>
         /// Gets properties list.
         /// </summary>
@@ -452,6 +458,17 @@ namespace VELRITIX.Utility.DomainModel.DeviceSettings.Models.Properties
     /// </summary>
     public class CommonPropertyInfo : PropertyInfo, IMergeDeviceSettings<CommonPropertyInfo>
     {
+        public CommonPropertyInfo(int id, int supportedParametersId, DeviceSettingsGridId gridId, DeviceSettingsCategory apiCategory, int maxMultipleValues, DeviceSettingsUICategory uiCategory,
+            DeviceSettingsUISection uiSection, ConverterInfo converter, PasswordPropertyInfo passwordPropertyInfo, int? supportId, DeviceSettingsUnitType unitType)
+            : base(id, supportId ?? id, apiCategory, uiCategory, uiSection, converter)
+        {
+            SupportedParametersId = supportedParametersId;
+            GridId = gridId;
+            MaxMultipleValues = maxMultipleValues;
+            PasswordPropertyInfo = passwordPropertyInfo;
+            UnitType = unitType;
+        }
+
         /// <summary>
         /// Gets Supportd parameter Id.
         /// </summary>
@@ -514,6 +531,12 @@ namespace VELRITIX.Utility.DomainModel.DeviceSettings.Models.Properties
     /// </summary>
     public class ComplexPropertyInfo : PropertyInfo
     {
+        public ComplexPropertyInfo(int id, DeviceSettingsCategory apiCategory, DeviceSettingsUICategory uiCategory, DeviceSettingsUISection uiSection, int? supportId, ConverterInfo converter, List<PropertyMapEntry> subproperties)
+            : base(id, supportId ?? id, apiCategory, uiCategory, uiSection, converter)
+        {
+            Subproperties = subproperties;
+        }
+
         public List<PropertyMapEntry> Subproperties { get; private set; }
 
         /// <summary>
@@ -568,7 +591,6 @@ namespace VELRITIX.Utility.DomainModel.DeviceSettings.Models.Values
 }
 namespace VELRITIX.Utility.DomainModel.DeviceSettings.Models.Values
 {   
-    using VELRITIX.Utility.DomainModel.DeviceSettings.Models.Status;
 
     /// <summary>
     /// Specifies DeviceSettingsSectionValues class.

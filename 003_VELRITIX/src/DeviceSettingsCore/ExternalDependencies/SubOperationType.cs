@@ -10,6 +10,8 @@ namespace DeviceSettingsCore.ExternalDependencies
         NetworkSettings,
         AdvancedSettings,
         RestartNetwork,
-        RestartDevice
+        RestartDevice,
+        ManualRestart = RestartDevice,
+        GracefullyPowerCycle = RestartNetwork
     }
 }

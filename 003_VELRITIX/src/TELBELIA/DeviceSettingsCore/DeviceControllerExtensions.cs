@@ -415,9 +415,9 @@ namespace TELBELIA.DeviceSettingsCore
         {
             // Only an array of orientation types can hold the extension flag; any other value, or
             // none, gives false.
-            if (result?.getValue() is DeviceSettings.ORIGINAL_ORIENTATION_TYPE[] orientationTypes)
+            if (result?.getValue() is Fenvevo.Core.Services.Soap.DeviceSettingManagement.DeviceSettings.ORIGINAL_ORIENTATION_TYPE[] orientationTypes)
             {
-                return orientationTypes.Contains(DeviceSettings.ORIGINAL_ORIENTATION_TYPE.ON_EXTENSION_1_0);
+                return orientationTypes.Contains(Fenvevo.Core.Services.Soap.DeviceSettingManagement.DeviceSettings.ORIGINAL_ORIENTATION_TYPE.ON_EXTENSION_1_0);
             }
             return false;
         }

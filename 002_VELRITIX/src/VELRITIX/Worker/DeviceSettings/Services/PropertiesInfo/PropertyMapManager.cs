@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
-using TELBELIA.DRTool.Common.Extensions;
 using TELBELIA.DRTool.Common.Logger;
 using VELRITIX.Utility.DomainModel.DeviceSettings.Constants;
 using VELRITIX.Utility.DomainModel.DeviceSettings.Models.Constants;

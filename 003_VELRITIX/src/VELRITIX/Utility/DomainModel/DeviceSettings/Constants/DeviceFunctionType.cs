@@ -10,5 +10,6 @@ namespace VELRITIX.Utility.DomainModel.DeviceSettings.Constants
         KMMFP = 2,
         Competitor = 3,
         Any = 1,
+        CompetitorDevice = Competitor,
     }
 }

@@ -10,6 +10,7 @@ namespace VELRITIX.Utility.DomainModel.DeviceSettings.Constants
         PRINT = 3,
         JOB = 4,
         PANEL = 5,
-        ADVANCED = 6
+        ADVANCED = 6,
+        MSTE_ADVANCED_SETTINGS = 7
     }
 }

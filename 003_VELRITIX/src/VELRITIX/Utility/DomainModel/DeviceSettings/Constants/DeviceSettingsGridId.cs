@@ -22,6 +22,16 @@ namespace VELRITIX.Utility.DomainModel.DeviceSettings.Constants
         EmailReportEventAlmostFullWasteTonerBox = 10000014,
         EmailReportEventFullWasteTonerBox = 10000015,
         ExternalAddressBookGridId = 900000,
-        ExternalAddressBookFaxGridId = 900001
+        ExternalAddressBookFaxGridId = 900001,
+        NONE = 0,
+        DriverEmailNotification_AddPaper = EmailReportEventAddPaper,
+        DriverEmailNotification_LowToner = EmailReportEventLowToner,
+        DriverEmailNotification_AddToner = EmailReportEventAddToner,
+        DriverEmailNotification_CoverOpen = EmailReportEventCoverOpen,
+        DriverEmailNotification_PaperJam = EmailReportEventPaperJam,
+        DriverEmailNotification_OtherErrors = EmailReportEventAllOtherErrors,
+        DriverEmailNotification_AlmostFullWasteTonerBox = EmailReportEventAlmostFullWasteTonerBox,
+        DriverEmailNotification_FullWasteTonerBox = EmailReportEventFullWasteTonerBox,
+        Authentication_Interim_ChangePassword = 10000016
     }
 }

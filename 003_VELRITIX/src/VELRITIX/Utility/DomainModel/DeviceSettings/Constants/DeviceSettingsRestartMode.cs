@@ -7,6 +7,10 @@ namespace VELRITIX.Utility.DomainModel.DeviceSettings.Constants
     {
         NONE,
         NETWORK,
-        DEVICE
+        DEVICE,
+        None = NONE,
+        RestartNone = NONE,
+        RestartDevice = DEVICE,
+        NotSilentOffLine = DEVICE
     }
 }

@@ -8,6 +8,9 @@ namespace VELRITIX.Utility.DomainModel.DeviceSettings.Constants
         DEFAULT = 1,
         NETWORK = 2,
         SYSTEM = 3,
-        ADVANCED = 4
+        ADVANCED = 4,
+        Default = DEFAULT,
+        NetworkSettings = NETWORK,
+        SystemSettings = SYSTEM
     }
 }

@@ -52,6 +52,11 @@ namespace VELRITIX.Utility.DomainModel.DeviceSettings.Constants
         SYSTEM_SOUND_SETTINGS = 322, //"[SystemSettings] Sound settings",
         SYSTEM_RESULT_REPORT_SETTINGS = 323, //"[SystemSettings] Result report settings",
         SYSTEM_JOB_DISPLAY_SETTINGS = 324, //"[SystemSettings] Job display settings",
-        SYSTEM_PASSWORD_POLICY = 325 //"[SystemSettings] Password Policy"
+        SYSTEM_PASSWORD_POLICY = 325, //"[SystemSettings] Password Policy"
+        ADVANCED_GENERAL = 401,
+        FaxGeneralSettings = 326,
+        Initialization = 327,
+        General = 328,
+        SystemInformationAdministrator = 329
     }
 }

@@ -3,7 +3,6 @@ using VELRITIX.Utility.DomainModel.DeviceSettings.Constants;
 using VELRITIX.Utility.DomainModel.DeviceSettings.Models.Constants;
 using VELRITIX.Utility.DomainModel.DeviceSettings.Models.Constraints;
 using VELRITIX.Utility.DomainModel.DeviceSettings.Models.Properties;
-using VELRITIX.Utility.DomainModel.DeviceSettings.Models.Properties.Constants;
 using VELRITIX.Utility.DomainModel.DeviceSettings.Models.Values;
 
 namespace VELRITIX.Worker.DeviceSettings.Services.PropertiesInfo.Abstract

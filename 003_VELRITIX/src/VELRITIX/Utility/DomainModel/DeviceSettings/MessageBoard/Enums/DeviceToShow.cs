@@ -8,6 +8,9 @@ namespace VELRITIX.Utility.DomainModel.DeviceSettings.MessageBoard.Enums
         Hide = 0,
         Panel = 1,
         WebServer = 2,
-        PanelAndWebServer = 3
+        PanelAndWebServer = 3,
+        OperationPanel = Panel,
+        EmbeddedWebServer = WebServer,
+        PanelPlusWebServer = PanelAndWebServer
     }
 }

@@ -7,6 +7,9 @@ namespace VELRITIX.Utility.DomainModel.DeviceSettings.MessageBoard.Enums
     {
         Home = 0,
         Login = 1,
-        HomeAndLogin = 2
+        HomeAndLogin = 2,
+        HomeScreen = Home,
+        LoginScreen = Login,
+        LoginPlusHomeScreen = HomeAndLogin
     }
 }

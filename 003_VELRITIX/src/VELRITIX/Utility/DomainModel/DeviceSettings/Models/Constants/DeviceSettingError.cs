@@ -33,6 +33,33 @@ namespace VELRITIX.Utility.DomainModel.DeviceSettings.Models.Constants
         OtherNotFound,
         InvalidGroupGridCount,
         LessThanMinLength,
-        SettingMustBeDouble
+        SettingMustBeDouble,
+
+        // Names the validator uses for the errors above.
+        NoError = None,
+        ValueCannotBeNull = ValueIsNull,
+        ValueNotSupportedByDevice = ModelIsntSupport,
+        ValueLessThanMin = LessThanMin,
+        ValueGreaterThanMax = GreaterThanMax,
+        NotProperStep = ValueWithInvalidStep,
+        StringLengthGreaterThanMax = GreaterThanMaxLength,
+        StringLengthLessThanMin = LessThanMinLength,
+        PropertyIsReadOnly = SettingIsReadonly,
+        PropertyNotEnabled = EnabledConstraintFailed,
+        ValueNotVisible = VisibleConstraintFailed,
+        ValueShouldntBeSelected = SelectedConstraintFailed,
+        MultipleValuesNotSupported = ValueCannotBeList,
+        MultipleValuesMaxExceeded = MaxValuesCount,
+        MultipleValuesDuplication = DuplicateValues,
+        ValueTypeNotSupported = InvalidValueType,
+        ValueDoesntIntType = SettingMustBeInt,
+        ValueNotDecimalType = SettingMustBeDouble,
+        ValueIsNotCorrectEmail = InvalidEmail,
+        ValueIsNotCorrectServerName = InvalidServerPath,
+        ValueIsNotCorrectIpAddress = InvalidIpV4Address,
+        ValueIsNotCorrectSubnetMask = InvalidIpV4SubnetMask,
+        ValueIsNotCorrectTimeFormat = InvalidTimeFormat,
+        PropertyNotSelectedInGridRow = SettingNotFound,
+        NoPropertiesSelectedInGridRow = OtherNotFound
     }
 }

@@ -7,6 +7,7 @@ namespace VELRITIX.Utility.DomainModel.DeviceSettings.Models.Constants
     {
         None,
         Seconds,
-        Minutes
+        Minutes,
+        NONE = None
     }
 }

@@ -7,6 +7,7 @@ namespace VELRITIX.Utility.DomainModel.DeviceSettings.Models.Converting
     {
         Ui,
         Api,
-        Mste
+        Mste,
+        Boolean
     }
 }

@@ -200,7 +200,7 @@ namespace VELRITIX.Utility.DomainModel.DeviceSettings.Models.Properties
                         uiSupportedParameterConstraints.Add(new UIValueConstraintInfo(SP, valueConstraints.Visible,
                             valueConstraints.Selected, alias));
                     else
-                        uiSupportedParameterConstraints.Add(new UIValueConstraintInfo(SP, alias: alias));
+                        uiSupportedParameterConstraints.Add(new UIValueConstraintInfo(SP, shownValue: alias));
                 }
             }
 

@@ -4,8 +4,6 @@ using System.Linq;
 using VELRITIX.Utility.DomainModel.DeviceSettings.Constants;
 using VELRITIX.Utility.DomainModel.DeviceSettings.Models.Abstract;
 using VELRITIX.Utility.DomainModel.DeviceSettings.Models.Properties;
-using VELRITIX.DRTool.Common;
-using Device.Controllers.DeviceController.UserInterface;
 
 namespace VELRITIX.Utility.DomainModel.DeviceSettings.Models.Properties
 {

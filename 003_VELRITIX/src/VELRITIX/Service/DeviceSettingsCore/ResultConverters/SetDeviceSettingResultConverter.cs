@@ -1,0 +1,54 @@
+using System.Collections.Generic;
+using Fenvevo.Device.Controllers.DeviceController;
+using VELRITIX.Service.DeviceSettingsCore.ResultConverters.Abstract;
+using VELRITIX.Utility.DomainModel.DeviceSettings.Models.Properties;
+using VELRITIX.Worker.DeviceSettingsCore.ExternalDependencies;
+
+namespace VELRITIX.Service.DeviceSettingsCore.ResultConverters
+{
+    /// <summary>
+    /// Status of each set setting from the device's answers, paired by position: Succeed for a
+    /// setting the device took, NoResponse for one without an answer.
+    /// </summary>
+    public class SetDeviceSettingResultConverter : ISetDeviceSettingsResultConverter
+    {
+        private const string NotSupported = "Not supported";
+        private const string ReadOnly = "FAILURE_READONLY";
+
+        private readonly GetDeviceSettingsResultConverter getResultConverter = new GetDeviceSettingsResultConverter();
+
+        public Dictionary<int, OperationStatusInfo> Convert(List<int> deviceSettingsKeys, List<object> responseResults)
+        {
+            var results = new Dictionary<int, OperationStatusInfo>();
+            for (var i = 0; i < deviceSettingsKeys.Count; i++)
+            {
+                var response = responseResults != null && i < responseResults.Count ? responseResults[i] as RequestResult : null;
+                results[deviceSettingsKeys[i]] = response == null ? OperationStatusInfo.NoResponse
+                    : response.IsSuccess() ? OperationStatusInfo.Succeed
+                    : response.ErrorString == NotSupported ? OperationStatusInfo.SettingUnsupported
+                    : response.ErrorString == ReadOnly ? OperationStatusInfo.Readonly
+                    : getResultConverter.Convert(response);
+            }
+            return results;
+        }
+
+        /// <summary>
+        /// As above; a setting the device info lists as read-only is reported Readonly when the
+        /// device refused it.
+        /// </summary>
+        public Dictionary<int, OperationStatusInfo> Convert(DeviceSettingsDeviceInfo deviceSettingsInformation, List<int> deviceSettingsKeys, List<object> responseResults)
+        {
+            var results = Convert(deviceSettingsKeys, responseResults);
+            foreach (var key in deviceSettingsKeys)
+            {
+                DeviceSettingInfo info;
+                if (results[key] != OperationStatusInfo.Succeed && deviceSettingsInformation != null
+                    && deviceSettingsInformation.AllProperties.TryGetValue(key, out info) && info.ReadOnly)
+                {
+                    results[key] = OperationStatusInfo.Readonly;
+                }
+            }
+            return results;
+        }
+    }
+}
