@@ -1,0 +1,98 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Fenvevo.Core.Adaptors;
+using Fenvevo.Core.Adaptors.Snmp;
+using Fenvevo.Device.Controllers.DeviceController;
+using Fenvevo.Device.Controllers.DeviceController.Types;
+using Fenvevo.Device.Controllers.RestartDeviceController;
+using TELBELIA.DRTool.BusinessLogic;
+using Xunit;
+
+namespace DRTool.Tests
+{
+    /// <summary>
+    /// The device layer against the stand-in devices of stubs/device (SNMP and SOAP on 127.0.0.2
+    /// and 127.0.0.3), which build-and-test.sh starts.
+    /// </summary>
+    public class DeviceControllerTests
+    {
+        private const string Mfp = "JALROVIK MF 4050ci";
+        private const string Printer = "JALROVIK P 2140dn";
+
+        private static Hashtable TargetInfo(string address)
+        {
+            return new Hashtable { { "address", address }, { "snmp-readcomm", "public" }, { "snmp-timeout", 1 }, { "snmp-retry", 0 } };
+        }
+
+        [Fact]
+        public void ModelValuesAreReadWithoutADevice()
+        {
+            var mfp = DeviceController.GetController(Mfp, null);
+            var unknownModel = DeviceController.GetController(null, null);
+
+            Assert.Contains("/ws/km-wsdl/setting/device_setting", DevicePropertiesHelper.GetAllHttpUrls(Mfp));
+            Assert.Equal("COPIER", ((RequestResult)unknownModel.GetProperty(2105152)).VectorValue[0]);
+            Assert.Equal("1.0", ((RequestResult)mfp.GetProperty(2108159)).VectorValue[0]);
+            Assert.Equal("2.0", ((RequestResult)mfp.GetProperty(2108153)).VectorValue[0]);
+            Assert.True(((RequestResult)DeviceController.GetController(Printer, null).GetProperty(2108153)).isError());
+            Assert.True(((RequestResult)mfp.GetProperty(5021)).isError());
+        }
+
+        [Fact]
+        public void HostNameIsReadOverSnmp()
+        {
+            var sysName = AdaptorFactory.Instance.GetSnmpAdaptor().SendGet(new SnmpTarget(TargetInfo("127.0.0.2")), "1.3.6.1.2.1.1.5.0");
+
+            Assert.Equal(sysName.ToValue(0).ToString(), DevicePropertiesHelper.GetHostName(Mfp, TargetInfo("127.0.0.2")));
+        }
+
+        [Fact]
+        public void NetworkSettingsSetAreReadBack()
+        {
+            string dns = "192.0.2." + new Random().Next(1, 255);
+            var results = DeviceController.GetController(Mfp, new AdaptorParams("127.0.0.2")).SetProperties(new Dictionary<int, object>
+            {
+                { 10012, dns }, { 10004, "maybe" }, { 60052, new Hash { Sha1 = "Off", Sha2 = "On" } }
+            });
+            var controller = DeviceController.GetController(Mfp, new AdaptorParams("127.0.0.2"));
+            var hash = (Hash)((RequestResult)controller.GetProperty(60052)).getValue();
+
+            Assert.True(((RequestResult)results[0]).IsSuccess());
+            Assert.True(((RequestResult)results[1]).isError());
+            Assert.True(((RequestResult)results[2]).IsSuccess());
+            Assert.Equal(dns, ((RequestResult)controller.GetProperty(10012)).StringValue);
+            Assert.Equal("Off", hash.Sha1);
+            Assert.Equal("On", hash.Sha2);
+        }
+
+        [Fact]
+        public void WrongLoginIsRefused()
+        {
+            var adaptorParams = new AdaptorParams("127.0.0.2");
+            adaptorParams.AdaptorLoginParams.CommandCenterPassword = "wrong";
+
+            Assert.Throws<DeviceControllerAuthenticationException>(() => DeviceController.GetController(Mfp, adaptorParams).GetProperty(10004));
+        }
+
+        [Fact]
+        public void RestartedDeviceIsSeenComingBack()
+        {
+            var adaptorParams = new AdaptorParams(TargetInfo("127.0.0.3"));
+            var start = DateTime.UtcNow;
+
+            RestartDeviceController.GetRestartDeviceController(Printer, adaptorParams).RestartDevice();
+
+            Assert.True(RestartDeviceController.CheckRestartResult(start, true, adaptorParams.AdaptorSnmpParams, "JRV2P14003"));
+        }
+
+        [Fact]
+        public void DeviceThatDoesNotAnswerTimesOut()
+        {
+            var controller = DeviceController.GetController(Mfp, new AdaptorParams("127.0.0.9"));
+
+            Assert.Throws<DeviceControllerTimeoutException>(() => controller.GetProperty(5021, new Hashtable { { "snmp-retry", 0 }, { "snmp-timeout", 1000 } }));
+            Assert.Throws<TorlelinDeviceControllerTimeoutException>(() => controller.GetProperty(10004));
+        }
+    }
+}
