@@ -259,7 +259,7 @@ namespace TELBELIA.DRTool.BusinessLogic
         /// The target info the SNMP and restart controllers need is stored under the "target-info"
         /// key of the discovery properties.
         /// </summary>
-        private static Hashtable GetTargetInfo(DiscoveredDeviceModel device)
+        internal static Hashtable GetTargetInfo(DiscoveredDeviceModel device)
         {
             if (device == null)
             {

@@ -9,6 +9,7 @@ using TELBELIA.DRTool.Domain.Discovery;
 using TELBELIA.DRTool.Extension;
 using TELBELIA.DRTool.Resources;
 using TELBELIA.DRTool.Wizard.Presentation;
+using TELBELIA.DRTool.Wizard.View.DeviceSettingControls;
 
 namespace TELBELIA.DRTool
 {
@@ -27,6 +28,7 @@ namespace TELBELIA.DRTool
             StartPosition = FormStartPosition.CenterScreen;
 
             AddButton(StringResource.TOOLTIP_ADD_DEVICES, SearchPrintersClick);
+            AddButton(StringResource.TOOLTIP_DEVICE_SETTINGS, DeviceSettingsClick);
 
             _listViewDevices.Dock = DockStyle.Fill;
             _listViewDevices.View = System.Windows.Forms.View.Details;
@@ -154,6 +156,17 @@ namespace TELBELIA.DRTool
             };
             worker.RunWorkerAsync();
             progress.ShowDialog(this);
+        }
+
+        /// <summary>
+        /// Opens the device settings of the selected devices.
+        /// </summary>
+        private void DeviceSettingsClick(object sender, EventArgs e)
+        {
+            if (SelectedDevices.Count == 0)
+                return;
+            using (var dialog = new DeviceSettingsDlg(SelectedDevices))
+                dialog.ShowDialog(this);
         }
     }
 }

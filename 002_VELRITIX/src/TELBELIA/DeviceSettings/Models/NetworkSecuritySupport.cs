@@ -12,8 +12,8 @@ namespace TELBELIA.DeviceSettings.Models
         public bool ClientTlsVersion => _supportedSettingIds.Contains(10208);
         public bool ClientEncryptionSettings => _supportedSettingIds.Contains(10204);
         public bool ClientHash => _supportedSettingIds.Contains(10209);
-        public bool CertificateVerification => _supportedSettingIds.Contains(60052);
-        public bool CertificateHash => _supportedSettingIds.Contains(10205);
+        public bool CertificateVerification => _supportedSettingIds.Contains(10205);
+        public bool CertificateHash => _supportedSettingIds.Contains(60052);
         
         /// <summary>
         /// The set is shared, not copied, so later changes to it change the answers here.

@@ -21,6 +21,15 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.DeviceSettings {
     [XmlType(Namespace=DeviceSettingService.@namespace)]
     public enum SYSTEM_SETTING_ENTRY_TYPE { REMOTE_MAINTENANCE_SETTING }
 
+    [XmlType(Namespace=DeviceSettingService.@namespace)]
+    public enum READ_WRITE_TYPE { Unsupported }
+
+    [XmlType(Namespace=DeviceSettingService.@namespace)]
+    public enum AVAILABLE_NETWORK_TYPE { PRIMARY, WIFI, WIFI_DIRECT }
+
+    [XmlType(Namespace=DeviceSettingService.@namespace)]
+    public enum ORIGINAL_ORIENTATION_TYPE { ON_EXTENSION_1_0 }
+
     /// <summary>
     /// Kinds of network setting; each names the NETWORK_SETTING_ENTRY member that carries it.
     /// </summary>
