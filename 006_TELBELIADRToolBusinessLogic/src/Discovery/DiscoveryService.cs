@@ -118,18 +118,13 @@ namespace TELBELIA.DRTool.BusinessLogic.Discovery
                     {
                         if (adapter.NetworkInterfaceType == NetworkInterfaceType.Loopback || adapter.OperationalStatus != OperationalStatus.Up)
                             continue;
-                        IPInterfaceProperties properties = adapter.GetIPProperties();
-                        if (methods.IsIpV4Selected)
+                        foreach (UnicastIPAddressInformation unicast in adapter.GetIPProperties().UnicastAddresses)
                         {
-                            foreach (UnicastIPAddressInformation unicast in properties.UnicastAddresses)
-                            {
-                                if (unicast.Address.AddressFamily == AddressFamily.InterNetwork && unicast.IPv4Mask != null)
-                                    AddSubnet(targets, unicast.Address, unicast.IPv4Mask);
-                            }
+                            if (methods.IsIpV4Selected && unicast.Address.AddressFamily == AddressFamily.InterNetwork && unicast.IPv4Mask != null)
+                                AddSubnet(targets, unicast.Address, unicast.IPv4Mask);
+                            if (methods.IsIpV6Selected && unicast.Address.IsIPv6LinkLocal)
+                                targets.Add(new Inet6Address(AllNodesAddress + "%" + unicast.Address.ScopeId, "0.0.0.0"));
                         }
-                        IPv6InterfaceProperties ipv6 = adapter.Supports(NetworkInterfaceComponent.IPv6) ? properties.GetIPv6Properties() : null;
-                        if (methods.IsIpV6Selected && ipv6 != null)
-                            targets.Add(new Inet6Address(AllNodesAddress + "%" + ipv6.Index, "0.0.0.0"));
                     }
                     break;
             }
@@ -159,8 +154,9 @@ namespace TELBELIA.DRTool.BusinessLogic.Discovery
         }
 
         /// <summary>
-        /// The device as the engine read it; its target info also gets the TCP port chosen in the
-        /// wizard, and the login settings stay in DiscoveryParams.
+        /// The device as the engine read it, with the host name the device layer reads; its target
+        /// info also gets the TCP port chosen in the wizard, and the login settings stay in
+        /// DiscoveryParams.
         /// </summary>
         private static DiscoveredDeviceModel ToDeviceModel(Hashtable found, CommunicationParams settings)
         {
@@ -174,7 +170,7 @@ namespace TELBELIA.DRTool.BusinessLogic.Discovery
                 VendorName = (string)found[SnmpDiscoveryService.BRAND_NAME],
                 SerialNumber = (string)found[SnmpDiscoveryService.SERIAL_NUMBER],
                 MacAddress = (string)found[SnmpDiscoveryService.MAC_ADDRESS],
-                HostName = (string)found[SnmpDiscoveryService.HOST_NAME],
+                HostName = DevicePropertiesHelper.GetHostName((string)found[SnmpDiscoveryService.ABSOLUTE_MODEL_NAME], targetInfo),
                 IpAddress = (string)targetInfo["address"],
                 DiscoveryParams = settings,
                 Properties = found,
