@@ -10,6 +10,7 @@ using TELBELIA.DRTool.Extension;
 using TELBELIA.DRTool.Resources;
 using TELBELIA.DRTool.Wizard.Presentation;
 using TELBELIA.DRTool.Wizard.View.DeviceSettingControls;
+using TELBELIA.DRTool.Wizard.View.FirmwareUpgrade.Gui;
 
 namespace TELBELIA.DRTool
 {
@@ -28,6 +29,7 @@ namespace TELBELIA.DRTool
             StartPosition = FormStartPosition.CenterScreen;
 
             AddButton(StringResource.TOOLTIP_ADD_DEVICES, SearchPrintersClick);
+            AddButton(StringResource.TOOLTIP_FIRMWARE_UPGRADE, FirmwareUpgradeClick);
             AddButton(StringResource.TOOLTIP_DEVICE_SETTINGS, DeviceSettingsClick);
 
             _listViewDevices.Dock = DockStyle.Fill;
@@ -109,6 +111,20 @@ namespace TELBELIA.DRTool
                     DiscoveryParams = wizard.WizardModel.DiscoveryParams;
                     RunDiscovery(DiscoveryParams);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Runs the firmware upgrade wizard for the selected devices; Upgrade runs the progress dialog.
+        /// </summary>
+        private void FirmwareUpgradeClick(object sender, EventArgs e)
+        {
+            using (var wizard = new FirmwareUpgradeWizardDlg(SelectedDevices))
+            {
+                if (wizard.ShowDialog(this) != DialogResult.OK)
+                    return;
+                using (var progress = new FirmwareUpgradeProgressDlg(wizard.Devices, wizard.Firmware))
+                    progress.ShowDialog(this);
             }
         }
 
