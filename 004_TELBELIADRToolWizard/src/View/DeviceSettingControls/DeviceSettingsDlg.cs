@@ -106,7 +106,7 @@ namespace TELBELIA.DRTool.Wizard.View.DeviceSettingControls
 
         /// <summary>
         /// Sets the changed settings on each device, restarts it when they need it, lists the results and shows
-        /// the values read again.
+        /// the values read again; after a restart, which the device is still coming back from, the values set stay.
         /// </summary>
         private void Apply()
         {
@@ -114,6 +114,7 @@ namespace TELBELIA.DRTool.Wizard.View.DeviceSettingControls
             _results.Items.Clear();
             Run(worker =>
             {
+                bool restarted = false;
                 foreach (DiscoveredDeviceModel device in _devices)
                 {
                     try
@@ -122,6 +123,7 @@ namespace TELBELIA.DRTool.Wizard.View.DeviceSettingControls
                         foreach (var setResult in result.SetResult)
                             worker.ReportProgress(0, device.IpAddress + "  " + SettingName(setResult.Key) + ": " + Message(setResult.Value));
                         _worker.RestartDevice(device, settings, result);
+                        restarted |= result.AttemptedRestart;
                         bool failed = result.SetResult.Values.Any(status => status != OperationDetailedStatus.Empty)
                             || (result.AttemptedRestart && result.RestartResult != OperationUiStatus.Success);
                         worker.ReportProgress(0, device.IpAddress + "  " + (!failed ? StringResource.SET_SETTING_SUCCESS
@@ -133,7 +135,7 @@ namespace TELBELIA.DRTool.Wizard.View.DeviceSettingControls
                         worker.ReportProgress(0, device.IpAddress + "  " + ex.Message);
                     }
                 }
-                return _worker.GetSettings(_devices[0]).NetworkSettings;
+                return restarted ? null : _worker.GetSettings(_devices[0]).NetworkSettings;
             }, result => ShowSettings((NetworkSettings)result));
         }
 
