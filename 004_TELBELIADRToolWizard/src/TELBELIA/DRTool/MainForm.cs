@@ -19,6 +19,7 @@ using TELBELIA.DRTool.Extension;
 using TELBELIA.DRTool.Resources;
 using TELBELIA.DRTool.Wizard.Model;
 using TELBELIA.DRTool.Wizard.Presentation;
+using TELBELIA.DRTool.Wizard.View.DeviceSettingControls;
 using TELBELIA.DRTool.Wizard.View.FirmwareUpgrade.Gui;
 using TELBELIA.DRTool.Wizard.View.Preferences;
 
@@ -40,6 +41,7 @@ namespace TELBELIA.DRTool
 
             AddButton(StringResource.TOOLTIP_ADD_DEVICES, SearchPrintersClick);
             AddButton(StringResource.TOOLTIP_FIRMWARE_UPGRADE, FirmwareUpgradeClick);
+            AddButton(StringResource.TOOLTIP_DEVICE_SETTINGS, DeviceSettingsClick);
             AddButton(StringResource.TOOLTIP_PREFERENCES, PreferencesClick);
             AddButton(StringResource.TOOLTIP_HELP_F1, (s, e) => ShowHelp());
             KeyPreview = true;
@@ -196,6 +198,17 @@ namespace TELBELIA.DRTool
             };
             worker.RunWorkerAsync();
             progress.ShowDialog(this);
+        }
+
+        /// <summary>
+        /// Opens the device settings of the selected devices.
+        /// </summary>
+        private void DeviceSettingsClick(object sender, EventArgs e)
+        {
+            if (SelectedDevices.Count == 0)
+                return;
+            using (var dialog = new DeviceSettingsDlg(SelectedDevices))
+                dialog.ShowDialog(this);
         }
 
         /// <summary>
