@@ -7,10 +7,12 @@ mkdir -p .run
 export MONO_IOMAP=all MIBS=
 started=$(stubs/device/device.sh start) || exit 1
 soap_started=$(stubs/device/soap-devices.sh start) || exit 1
+services=$(stubs/rms/service.sh start) || { stubs/rms/service.sh stop $services; exit 1; }
 xvfb-run -a mono "$runner" tests/bin/Debug/net48/DRTool.Tests.dll -noshadow -parallel none -xml .run/results.xml
 status=$?
 [ -n "$started" ] && stubs/device/device.sh stop $started
 [ -n "$soap_started" ] && stubs/device/soap-devices.sh stop $soap_started
+[ -n "$services" ] && stubs/rms/service.sh stop $services
 python3 - <<'PY'
 import xml.etree.ElementTree as E
 a = E.parse('.run/results.xml').getroot().findall('assembly')
