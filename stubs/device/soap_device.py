@@ -122,7 +122,7 @@ class Device:
         path = self.state_file
         if os.path.exists(path):
             with open(path) as f:
-                state.update(json.load(f))
+                merge(state, json.load(f))
         return state
 
     def register(self, url, credential):
