@@ -38,6 +38,7 @@ namespace TELBELIA.DRTool
             Text = StringResource.MAIN_TITLE;
             ClientSize = new Size(980, 500);
             StartPosition = FormStartPosition.CenterScreen;
+            _toolStrip.LayoutStyle = ToolStripLayoutStyle.Flow;
 
             AddButton(StringResource.TOOLTIP_ADD_DEVICES, SearchPrintersClick);
             AddRegistrationButtons();
