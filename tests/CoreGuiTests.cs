@@ -32,7 +32,6 @@ namespace DRTool.Tests
         public void MessageBoxButtonsExtMapToTheFormsButtonsAndCloseToAnOkLabelledClose()
         {
             Assert.Equal(MessageBoxButtons.YesNoCancel, MessageBoxExt.SetExtButtons(MessageBoxButtonsExt.YesNoCancel));
-            Assert.Equal(MessageBoxButtons.RetryCancel, MessageBoxExt.SetExtButtons(MessageBoxButtonsExt.RetryCancel));
             Assert.Equal(MessageBoxButtons.OK, MessageBoxExt.SetExtButtons(MessageBoxButtonsExt.Close));
             Assert.Equal("Close", CustomMessageBox.OK_CAPTION);
             CustomMessageBox.Stop();

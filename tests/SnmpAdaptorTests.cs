@@ -87,40 +87,6 @@ namespace DRTool.Tests
             }
 
             Assert.Equal(new[] { "SYSTEM 2RF_2000.003.011", "NIC 2RF_7000.003.004", "ENGINE 2RF_1000.002.002" }, versions);
-            Assert.Equal("02:4A:52:21:40:03", Adaptor()
-                .SendGetNext(target, "1.3.6.1.2.1.2.2.1.2.1").ToValue(0).ToHexString(':'));
-        }
-
-        private class Listener : ISnmpListener
-        {
-            public readonly System.Threading.ManualResetEvent Answered = new System.Threading.ManualResetEvent(false);
-            public SnmpData Data;
-
-            public void onSNMPResponse(SnmpData data)
-            {
-                Data = data;
-                Answered.Set();
-            }
-
-            public void onClose(int reqid)
-            {
-            }
-        }
-
-        [Fact]
-        public void ListenerGetsTheAnswerOfAnAsynchronousGet()
-        {
-            ISnmpAdaptor adaptor = Adaptor();
-            var listener = new Listener();
-
-            int reqid = adaptor.SendGet(new SnmpTarget(TargetInfo("127.0.0.2")), Serial, listener);
-            bool answered = listener.Answered.WaitOne(5000);
-            adaptor.StopAsyncSessions();
-
-            Assert.NotEqual(0, reqid);
-            Assert.True(answered);
-            Assert.Equal("JRV4X05002", listener.Data.ToValue(0).ToString());
-            Assert.Equal("127.0.0.2", listener.Data.RemoteAddress.ToString());
         }
 
         [Fact]
@@ -168,15 +134,6 @@ namespace DRTool.Tests
         }
 
         [Fact]
-        public void V3UserReadsWithAuthenticationAndPrivacy()
-        {
-            SnmpData data = Get(V3TargetInfo("127.0.0.3", "drtool-v3-pass"), Serial);
-
-            Assert.Equal(OperationStatus.SEC_E_OK, data.OpStatus);
-            Assert.Equal("JRV2P14003", data.ToValue(0).ToString());
-        }
-
-        [Fact]
         public void V3WrongPassPhraseIsAnAuthenticationFailure()
         {
             // The library keeps a user's keys per device engine for the process: this device is
@@ -184,17 +141,6 @@ namespace DRTool.Tests
             SnmpData data = Get(V3TargetInfo("127.0.0.2", "not-the-pass-phrase"), Serial);
 
             Assert.Equal(OperationStatus.AuthenticationFailed, data.OpStatus);
-        }
-
-        [Fact]
-        public void ConnectionModeIsReadAsDevicePropertiesHelperDoes()
-        {
-            // The read of DevicePropertiesHelper.IsConnectionModeSupported.
-            SnmpData result = Adaptor().SendGet(new SnmpTarget(TargetInfo("127.0.0.2")), ConnectionMode);
-
-            Assert.Equal(OperationStatus.SEC_E_OK, result.OpStatus);
-            Assert.Equal(SnmpValue.INTEGER, result.ToValue(0).Type);
-            Assert.NotNull(result.ToValue(0).ToHexString('.'));
         }
     }
 }

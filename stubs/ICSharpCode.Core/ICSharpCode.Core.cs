@@ -14,16 +14,6 @@ namespace ICSharpCode.Core
 {
     public class PropertyChangedEventArgs : EventArgs
     {
-        public PropertyChangedEventArgs(string key, object oldValue, object newValue)
-        {
-            Key = key;
-            OldValue = oldValue;
-            NewValue = newValue;
-        }
-
-        public string Key { get; private set; }
-        public object OldValue { get; private set; }
-        public object NewValue { get; private set; }
     }
 
     public delegate void PropertyChangedEventHandler(object sender, PropertyChangedEventArgs e);
@@ -40,7 +30,6 @@ namespace ICSharpCode.Core
         public string this[string key]
         {
             get { lock (values) { return values.TryGetValue(key, out object v) ? v as string ?? Convert.ToString(v, CultureInfo.InvariantCulture) : null; } }
-            set { Set(key, value); }
         }
 
         public string[] Elements
@@ -83,7 +72,7 @@ namespace ICSharpCode.Core
                     values[key] = value;
             }
             if (!Equals(old, value))
-                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(key, old, value));
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs());
         }
 
         public bool Contains(string key)
@@ -237,14 +226,7 @@ namespace ICSharpCode.Core
                         return text;
                 }
             }
-            throw new ResourceNotFoundException(name);
-        }
-    }
-
-    public class ResourceNotFoundException : Exception
-    {
-        public ResourceNotFoundException(string resource) : base("Resource not found: " + resource)
-        {
+            throw new MissingManifestResourceException("Resource not found: " + name);
         }
     }
 
@@ -297,16 +279,12 @@ namespace ICSharpCode.Core
     }
 
     /// <summary>
-    /// The add-in tree; with no add-ins loaded it holds only its root.
+    /// The add-in tree; with no add-ins loaded no path is found.
     /// </summary>
     public static class AddInTree
     {
-        private static readonly AddInTreeNode root = new AddInTreeNode();
-
         public static AddInTreeNode GetTreeNode(string path, bool throwOnNotFound)
         {
-            if (string.IsNullOrEmpty(path) || path == "/")
-                return root;
             if (throwOnNotFound)
                 throw new KeyNotFoundException("Add-in tree path not found: " + path);
             return new AddInTreeNode();

@@ -15,7 +15,7 @@ namespace Fenvevo.Core.Proxy.Http
 	public class HttpRequest : WebRequest
 	{
 		private readonly Uri requestUri;
-		private WebHeaderCollection headers = new WebHeaderCollection();
+		private readonly WebHeaderCollection headers = new WebHeaderCollection();
 		private MemoryStream body = new MemoryStream();
 
 		private HttpRequest(Uri requestUri)
@@ -30,14 +30,11 @@ namespace Fenvevo.Core.Proxy.Http
 			return new HttpRequest(requestUri);
 		}
 
-		public override Uri RequestUri { get { return requestUri; } }
-
 		public override string Method { get; set; }
 
 		public override WebHeaderCollection Headers
 		{
 			get { return headers; }
-			set { headers = value; }
 		}
 
 		public override string ContentType
@@ -165,18 +162,6 @@ namespace Fenvevo.Core.Proxy.Http
 		public override WebHeaderCollection Headers { get { return headers; } }
 
 		public override Uri ResponseUri { get { return responseUri; } }
-
-		public override long ContentLength
-		{
-			get { return body.Length; }
-			set { }
-		}
-
-		public override string ContentType
-		{
-			get { return headers["Content-Type"]; }
-			set { }
-		}
 
 		public override Stream GetResponseStream()
 		{

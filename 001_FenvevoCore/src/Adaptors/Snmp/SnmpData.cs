@@ -29,7 +29,6 @@ namespace Fenvevo.Core.Adaptors.Snmp
 		public OperationStatus OpStatus
 		{
 			get { return opStatus; }
-			set { opStatus = value; }
 		}
 
 		public IList Vblist

@@ -95,25 +95,21 @@ namespace Fenvevo.Core.Adaptors.Snmp
 		public string ReadCommunity
 		{
 			get { return readCommunity; }
-			set { readCommunity = value; }
 		}
 
 		public string WriteCommunity
 		{
 			get { return writeCommunity; }
-			set { writeCommunity = value; }
 		}
 
 		public ProtocolVersion Protocol
 		{
 			get { return protocol; }
-			set { protocol = value; }
 		}
 
 		public int Retry
 		{
 			get { return retry; }
-			set { retry = value; }
 		}
 
 		/// <summary>
@@ -122,43 +118,36 @@ namespace Fenvevo.Core.Adaptors.Snmp
 		public int Timeout
 		{
 			get { return timeout; }
-			set { timeout = value; }
 		}
 
 		public int ReceiveBufferSize
 		{
 			get { return receiveBufferSize; }
-			set { receiveBufferSize = value; }
 		}
 
 		public SecLevel Level
 		{
 			get { return level; }
-			set { level = value; }
 		}
 
 		public string User
 		{
 			get { return user; }
-			set { user = value; }
 		}
 
 		public string Password
 		{
 			get { return password; }
-			set { password = value; }
 		}
 
 		public AuthProtocol AuthProtocol
 		{
 			get { return authProtocol; }
-			set { authProtocol = value; }
 		}
 
 		public PrivProtocol PrivProtocol
 		{
 			get { return privProtocol; }
-			set { privProtocol = value; }
 		}
 		#endregion
 	}

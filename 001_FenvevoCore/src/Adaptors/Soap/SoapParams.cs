@@ -63,7 +63,6 @@ namespace Fenvevo.Core.Adaptors.Soap
 		public bool IsUseSoap
 		{
 			get { return isUseSoap; }
-			set { isUseSoap = value; }
 		}
 
 		/// <summary>
