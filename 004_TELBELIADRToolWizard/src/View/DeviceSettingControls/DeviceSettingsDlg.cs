@@ -124,11 +124,10 @@ namespace TELBELIA.DRTool.Wizard.View.DeviceSettingControls
                             worker.ReportProgress(0, device.IpAddress + "  " + SettingName(setResult.Key) + ": " + Message(setResult.Value));
                         _worker.RestartDevice(device, settings, result);
                         restarted |= result.AttemptedRestart;
-                        bool failed = result.SetResult.Values.Any(status => status != OperationDetailedStatus.Empty)
-                            || (result.AttemptedRestart && result.RestartResult != OperationUiStatus.Success);
-                        worker.ReportProgress(0, device.IpAddress + "  " + (!failed ? StringResource.SET_SETTING_SUCCESS
-                            : result.AttemptedRestart && result.RestartResult != OperationUiStatus.Success ? StringResource.SET_SETTING_RESTART_FAILED
-                            : StringResource.FAILED));
+                        bool restartFailed = result.AttemptedRestart && result.RestartResult != OperationUiStatus.Success;
+                        worker.ReportProgress(0, device.IpAddress + "  " + (restartFailed ? StringResource.SET_SETTING_RESTART_FAILED
+                            : result.SetResult.Values.Any(status => status != OperationDetailedStatus.Empty) ? StringResource.FAILED
+                            : StringResource.SET_SETTING_SUCCESS));
                     }
                     catch (Exception ex)
                     {

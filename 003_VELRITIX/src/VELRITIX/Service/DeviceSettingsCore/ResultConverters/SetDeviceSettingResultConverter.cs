@@ -32,23 +32,9 @@ namespace VELRITIX.Service.DeviceSettingsCore.ResultConverters
             return results;
         }
 
-        /// <summary>
-        /// As above; a setting the device info lists as read-only is reported Readonly when the
-        /// device refused it.
-        /// </summary>
         public Dictionary<int, OperationStatusInfo> Convert(DeviceSettingsDeviceInfo deviceSettingsInformation, List<int> deviceSettingsKeys, List<object> responseResults)
         {
-            var results = Convert(deviceSettingsKeys, responseResults);
-            foreach (var key in deviceSettingsKeys)
-            {
-                DeviceSettingInfo info;
-                if (results[key] != OperationStatusInfo.Succeed && deviceSettingsInformation != null
-                    && deviceSettingsInformation.AllProperties.TryGetValue(key, out info) && info.ReadOnly)
-                {
-                    results[key] = OperationStatusInfo.Readonly;
-                }
-            }
-            return results;
+            return Convert(deviceSettingsKeys, responseResults);
         }
     }
 }

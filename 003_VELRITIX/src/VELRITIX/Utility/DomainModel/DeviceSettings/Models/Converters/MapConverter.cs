@@ -108,7 +108,7 @@ namespace VELRITIX.Utility.DomainModel.DeviceSettings.Models.Converters
     }
 
     /// <summary>
-    /// Map converter for a list of values: each item is mapped. The UI list may come as a JSON array.
+    /// Map converter for a list of values: each item is mapped. The UI sets the list as a JSON array.
     /// </summary>
     public class ArrayMapConverter : MapConverter
     {
@@ -130,12 +130,11 @@ namespace VELRITIX.Utility.DomainModel.DeviceSettings.Models.Converters
         public override object UiToMste(object value)
         {
             var text = value as string;
-            var items = text != null && text.StartsWith("[") ? JsonConvert.DeserializeObject<List<string>>(text) : value as IEnumerable<string>;
-            if (items == null)
+            if (text == null || !text.StartsWith("["))
             {
                 return base.UiToMste(value);
             }
-            return new ArrayList(items.Select(item => base.UiToMste(item)).ToList());
+            return new ArrayList(JsonConvert.DeserializeObject<List<string>>(text).Select(item => base.UiToMste(item)).ToList());
         }
     }
 }

@@ -50,7 +50,7 @@ namespace VELRITIX.Utility.DomainModel.DeviceSettings.Models.Converters
     }
 
     /// <summary>
-    /// A list of values, shown as a list of texts; the UI list may come as a JSON array.
+    /// A list of values, shown as a list of texts; the UI sets it as a JSON array.
     /// </summary>
     public class ArrayConverter : ConverterInfo
     {
@@ -67,8 +67,7 @@ namespace VELRITIX.Utility.DomainModel.DeviceSettings.Models.Converters
         public override object UiToMste(object value)
         {
             var text = value as string;
-            var items = text != null && text.StartsWith("[") ? JsonConvert.DeserializeObject<List<string>>(text) : value as IEnumerable<string>;
-            return items == null ? value : new ArrayList(items.ToList());
+            return text != null && text.StartsWith("[") ? new ArrayList(JsonConvert.DeserializeObject<List<string>>(text)) : value;
         }
     }
 }
