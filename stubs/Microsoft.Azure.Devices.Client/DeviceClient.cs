@@ -163,10 +163,7 @@ namespace Microsoft.Azure.Devices.Client.Transport.Mqtt
     {
         public MqttTransportSettings(TransportType transportType)
         {
-            TransportType = transportType;
         }
-
-        public TransportType TransportType { get; private set; }
 
         public int KeepAliveInSeconds { get; set; }
 

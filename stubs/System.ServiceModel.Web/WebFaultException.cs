@@ -6,19 +6,13 @@ using System.Net;
 namespace System.ServiceModel.Web
 {
     /// <summary>
-    /// An error carrying a detail object and the HTTP status that describes it.
+    /// An error named by its HTTP status and its detail object.
     /// </summary>
     public class WebFaultException<T> : Exception
     {
         public WebFaultException(T detail, HttpStatusCode statusCode)
             : base(statusCode + ": " + detail)
         {
-            Detail = detail;
-            StatusCode = statusCode;
         }
-
-        public T Detail { get; private set; }
-
-        public HttpStatusCode StatusCode { get; private set; }
     }
 }

@@ -24,9 +24,9 @@ from xml.sax.saxutils import escape
 
 CONFIG = json.load(open(sys.argv[1]))
 LOCK = threading.Lock()
-TOKENS = {}   # access token -> client id
-AGENTS = {}   # agent id -> certificate thumbprint or None
-DEVICES = {}  # device id -> agent id that registered it
+TOKENS = set()   # access tokens handed out
+AGENTS = set()   # registered agent ids
+DEVICES = set()  # registered device ids
 
 # Paths of the interface and whether each answers GET.
 ROUTES = [
@@ -59,11 +59,11 @@ class Handler(BaseHTTPRequestHandler):
         length = int(self.headers.get("Content-Length") or 0)
         return ET.fromstring(self.rfile.read(length))
 
-    def client(self):
-        """The client id of a valid token in the Authorization header, else None."""
+    def authorized(self):
+        """Whether the Authorization header carries a token handed out."""
         match = re.search(r'access-token="([^"]*)"', self.headers.get("Authorization", ""))
         with LOCK:
-            return TOKENS.get(match.group(1)) if match else None
+            return bool(match) and match.group(1) in TOKENS
 
     def do_HEAD(self):
         path = urlsplit(self.path).path.rstrip("/")
@@ -77,18 +77,17 @@ class Handler(BaseHTTPRequestHandler):
         mode = parse_qs(url.query).get("mode", [""])[0]
         if url.path == "/api/auth/token":
             return self.token(self.body())
-        client = self.client()
-        if client is None:
+        if not self.authorized():
             return self.reply(401, "<response><error>invalid token</error></response>")
         if url.path == "/api/agents":
             return self.agents(self.body(), mode == "delete")
         if url.path == "/api/devices":
-            return self.devices(self.body(), mode == "delete", client)
+            return self.devices(self.body(), mode == "delete")
         self.reply(404)
 
     def do_GET(self):
         path = urlsplit(self.path).path.rstrip("/")
-        if self.client() is None:
+        if not self.authorized():
             return self.reply(401, "<response><error>invalid token</error></response>")
         match = re.fullmatch(r"/api/agents/([^/]+)", path)
         if match:
@@ -106,18 +105,15 @@ class Handler(BaseHTTPRequestHandler):
     def token(self, request):
         grant, code = text(request, "grant-type"), text(request, "code")
         user, password = text(request, "username"), text(request, "password")
-        if grant == "code":
-            valid = code == CONFIG["access_code"]
-        elif grant == "password":
-            valid = (user in (CONFIG["user_name"], CONFIG["user_name"] + ":" + code) and password == CONFIG["password"]
-                     and (user == CONFIG["user_name"] or code == CONFIG["access_code"]))
-        else:
-            valid = False
+        # The user name may carry the access code: "user:code".
+        valid = (grant == "code" and code == CONFIG["access_code"]
+                 or grant == "password" and password == CONFIG["password"]
+                 and user in (CONFIG["user_name"], CONFIG["user_name"] + ":" + CONFIG["access_code"]))
         if not valid:
             return self.reply(401, "<error><code>invalid_grant</code><message>access denied</message></error>")
         token = secrets.token_hex(16)
         with LOCK:
-            TOKENS[token] = text(request, "client-id")
+            TOKENS.add(token)
         self.reply(200, "<response><access-token>%s</access-token><access-token-expiry>3600</access-token-expiry>"
                         "<refresh-token>%s</refresh-token></response>" % (token, secrets.token_hex(16)))
 
@@ -126,11 +122,11 @@ class Handler(BaseHTTPRequestHandler):
         for agent in request.findall("agent"):
             agent_id = text(agent, "agent_id")
             with LOCK:
+                code = "not-found" if delete and agent_id not in AGENTS else "success"
                 if delete:
-                    code = "success" if AGENTS.pop(agent_id, False) is not False else "not-found"
+                    AGENTS.discard(agent_id)
                 else:
-                    AGENTS[agent_id] = text(agent, "agent_configuration/agent_connection_setting/mqtt_cert_thumbprint") or None
-                    code = "success"
+                    AGENTS.add(agent_id)
             results.append('<agent_res><agent_id>%s</agent_id><result code="%s"/></agent_res>' % (escape(agent_id), code))
         self.reply(200, "<response>%s</response>" % "".join(results))
 
@@ -148,17 +144,17 @@ class Handler(BaseHTTPRequestHandler):
                             escape(agent_id), escape(xmpp["server"]), xmpp["port"], escape(xmpp["domain"]),
                             escape(mqtt["host_name"])))
 
-    def devices(self, request, delete, client):
+    def devices(self, request, delete):
         results = []
         for device in request.findall("device"):
             device_id = text(device, "device_id")
             with LOCK:
+                code = "not-found" if delete and device_id not in DEVICES else "success"
+                state = "UNMANAGED" if delete else "MANAGED"
                 if delete:
-                    found = DEVICES.pop(device_id, None) is not None
-                    code, state = ("success" if found else "not-found"), "UNMANAGED"
+                    DEVICES.discard(device_id)
                 else:
-                    DEVICES[device_id] = client
-                    code, state = "success", "MANAGED"
+                    DEVICES.add(device_id)
             results.append('<device_res><device_id>%s</device_id><state>%s</state><result code="%s"/></device_res>'
                            % (escape(device_id), state, code))
         self.reply(200, "<response>%s</response>" % "".join(results))

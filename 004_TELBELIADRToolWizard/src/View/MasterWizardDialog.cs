@@ -34,12 +34,12 @@ namespace TELBELIA.DRTool.Wizard.View
             var footer = new Panel { Dock = DockStyle.Bottom, Height = 44 };
             ButtonBack = new Button { Text = StringResource.MASTER_WIZARD_DIALOG_BACK };
             ButtonNext = new Button { Text = StringResource.MASTER_WIZARD_DIALOG_NEXT };
-            ButtonCancel = new Button { Text = StringResource.BUTTON_TEXT_CANCEL, DialogResult = DialogResult.Cancel };
+            var buttonCancel = new Button { Text = StringResource.BUTTON_TEXT_CANCEL, DialogResult = DialogResult.Cancel };
             ButtonBack.SetBounds(188, 10, 75, 23);
             ButtonNext.SetBounds(269, 10, 75, 23);
-            ButtonCancel.SetBounds(353, 10, 75, 23);
-            footer.Controls.AddRange(new Control[] { ButtonBack, ButtonNext, ButtonCancel });
-            CancelButton = ButtonCancel;
+            buttonCancel.SetBounds(353, 10, 75, 23);
+            footer.Controls.AddRange(new Control[] { ButtonBack, ButtonNext, buttonCancel });
+            CancelButton = buttonCancel;
 
             _panelStep.Dock = DockStyle.Fill;
             _panelStep.Padding = new Padding(8, 4, 8, 0);
@@ -50,8 +50,6 @@ namespace TELBELIA.DRTool.Wizard.View
         public Button ButtonBack { get; private set; }
 
         public Button ButtonNext { get; private set; }
-
-        public Button ButtonCancel { get; private set; }
 
         /// <summary>
         /// The window the presenters close by setting its DialogResult.

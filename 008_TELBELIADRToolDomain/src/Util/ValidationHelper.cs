@@ -1,6 +1,6 @@
-using System;
 using System.Net;
 using TELBELIA.DRTool.Domain.Discovery;
+using TELBELIA.DRTool.Domain.Settings;
 
 namespace TELBELIA.DRTool.Domain.Util
 {
@@ -20,11 +20,11 @@ namespace TELBELIA.DRTool.Domain.Util
         }
 
         /// <summary>
-        /// The rule of ProxySettings.IsHostNameValid: a DNS name or an IP address.
+        /// A DNS name or an IP address.
         /// </summary>
         public static bool IsHostName(string text)
         {
-            return Uri.CheckHostName(text) != UriHostNameType.Unknown;
+            return ProxySettings.IsHostNameValid(text);
         }
     }
 }

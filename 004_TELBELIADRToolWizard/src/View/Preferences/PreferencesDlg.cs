@@ -161,11 +161,11 @@ namespace TELBELIA.DRTool.Wizard.View.Preferences
             _password.Text = manager.Password;
             _useProxy.Checked = manager.Proxy.UseProxy;
             _proxyHostName.Text = manager.Proxy.HostName;
-            _proxyPort.Value = Math.Max(_proxyPort.Minimum, Math.Min(_proxyPort.Maximum, manager.Proxy.Port));
+            _proxyPort.Value = manager.Proxy.Port;
             _proxyUserName.Text = manager.Proxy.UserName;
             _proxyPassword.Text = manager.Proxy.Password;
             _xmppServer.Text = preferences.Xmpp.Server;
-            _xmppPort.Value = Math.Max(_xmppPort.Minimum, Math.Min(_xmppPort.Maximum, preferences.Xmpp.Port));
+            _xmppPort.Value = preferences.Xmpp.Port;
             _xmppDomain.Text = preferences.Xmpp.Domain;
             _xmppUserName.Text = preferences.Xmpp.UserName;
             _xmppPassword.Text = preferences.Xmpp.Password;
