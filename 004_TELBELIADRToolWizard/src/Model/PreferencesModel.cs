@@ -11,7 +11,7 @@ namespace TELBELIA.DRTool.Wizard.Model
     /// </summary>
     public class PreferencesModel
     {
-        private const string PropertyName = "DRTool.Preferences";
+        private const string PropertyName = "DRTool.RemoteMaintenanceSettings";
 
         public ManagerSettingsModel Manager { get; set; }
 

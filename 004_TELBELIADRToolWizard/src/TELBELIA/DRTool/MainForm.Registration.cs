@@ -1,12 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.IO;
 using System.Linq;
-using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using TELBELIA.DRTool.BusinessLogic.Registration;
 using TELBELIA.DRTool.BusinessLogic.Registration.Abstract;
+using TELBELIA.DRTool.Common.Serialization;
 using TELBELIA.DRTool.Domain;
 using TELBELIA.DRTool.Domain.Discovery;
 using TELBELIA.DRTool.Domain.Settings;
@@ -67,13 +66,7 @@ namespace TELBELIA.DRTool
 
         private static CommunicationParams Copy(CommunicationParams settings)
         {
-            using (var stream = new MemoryStream())
-            {
-                var formatter = new BinaryFormatter();
-                formatter.Serialize(stream, settings);
-                stream.Position = 0;
-                return (CommunicationParams)formatter.Deserialize(stream);
-            }
+            return JsonObjectSerializer.Deserialize<CommunicationParams>(JsonObjectSerializer.Serialize(settings));
         }
 
         private void RunRegistration(RegistrationJob job)
@@ -82,7 +75,7 @@ namespace TELBELIA.DRTool
                 : job == RegistrationJob.Unregister ? StringResource.DEVICE_REGISTRATION_UNREGISTRATION_TITLE
                 : StringResource.DEVICE_REGISTRATION_REGISTRATION_TITLE;
             List<DiscoveredDeviceModel> devices = SelectedDevices;
-            ManagerSettingsModel settings = ManagerSettings;
+            ManagerSettingsModel settings = Preferences.Manager;
             string error = CheckRegistration(job, devices, settings);
             if (error != null)
             {
@@ -135,7 +128,7 @@ namespace TELBELIA.DRTool
                 return StringResource.REGISTRATION_SELECT_DEVICES;
             if (job == RegistrationJob.CheckStatus)
                 return null;
-            if (settings == null || string.IsNullOrWhiteSpace(settings.Url))
+            if (string.IsNullOrWhiteSpace(settings.Url))
                 return StringResource.REGISTRATION_REGISTRATION_SETTINGS_EMPTY;
             if (!Uri.IsWellFormedUriString(settings.Url, UriKind.Absolute))
                 return StringResource.REGISTRATION_INCORRECT_URL;

@@ -14,7 +14,6 @@ using TELBELIA.DRTool.BusinessLogic.Discovery;
 using TELBELIA.DRTool.Common.Logger;
 using TELBELIA.DRTool.Domain.AppSection;
 using TELBELIA.DRTool.Domain.Discovery;
-using TELBELIA.DRTool.Domain.Settings;
 using TELBELIA.DRTool.Extension;
 using TELBELIA.DRTool.Resources;
 using TELBELIA.DRTool.Wizard.Model;
@@ -80,11 +79,6 @@ namespace TELBELIA.DRTool
         /// The remote maintenance settings of Preferences, as last saved.
         /// </summary>
         public PreferencesModel Preferences { get; private set; }
-
-        public ManagerSettingsModel ManagerSettings
-        {
-            get { return Preferences.Manager; }
-        }
 
         /// <summary>
         /// The devices the user has selected in the list.
