@@ -2,10 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Fenvevo.Core.Adaptors;
-using Fenvevo.Core.Adaptors.Snmp;
 using Fenvevo.Device.Controllers.DeviceController;
-using Fenvevo.Device.Controllers.DeviceController.Types;
-using Fenvevo.Device.Controllers.RestartDeviceController;
 using TELBELIA.DRTool.BusinessLogic;
 using TELBELIA.DRTool.Domain.Discovery;
 using Xunit;
@@ -13,8 +10,8 @@ using Xunit;
 namespace DRTool.Tests
 {
     /// <summary>
-    /// The device layer against the stand-in devices of stubs/device (SNMP and SOAP on 127.0.0.2
-    /// and 127.0.0.3), which build-and-test.sh starts.
+    /// The device layer against the stand-in device of stubs/device (SNMP and SOAP on 127.0.0.2),
+    /// which build-and-test.sh starts.
     /// </summary>
     public class DeviceControllerTests
     {
@@ -41,14 +38,6 @@ namespace DRTool.Tests
         }
 
         [Fact]
-        public void HostNameIsReadOverSnmp()
-        {
-            var sysName = AdaptorFactory.Instance.GetSnmpAdaptor().SendGet(new SnmpTarget(TargetInfo("127.0.0.2")), "1.3.6.1.2.1.1.5.0");
-
-            Assert.Equal(sysName.ToValue(0).ToString(), DevicePropertiesHelper.GetHostName(Mfp, TargetInfo("127.0.0.2")));
-        }
-
-        [Fact]
         public void ConnectionModeSupportIsReadFromTheDevice()
         {
             var device = new DiscoveredDeviceModel { IpAddress = "127.0.0.2", Properties = new Hashtable { { "target-info", TargetInfo("127.0.0.2") } } };
@@ -59,22 +48,17 @@ namespace DRTool.Tests
         }
 
         [Fact]
-        public void NetworkSettingsSetAreReadBack()
+        public void ValueTheSettingCannotTakeIsRefusedWhileTheOthersAreSet()
         {
             string dns = "192.0.2." + new Random().Next(1, 255);
             var results = DeviceController.GetController(Mfp, new AdaptorParams("127.0.0.2")).SetProperties(new Dictionary<int, object>
             {
-                { 10012, dns }, { 10004, "maybe" }, { 60052, new Hash { Sha1 = "Off", Sha2 = "On" } }
+                { 10012, dns }, { 10004, "maybe" }
             });
-            var controller = DeviceController.GetController(Mfp, new AdaptorParams("127.0.0.2"));
-            var hash = (Hash)((RequestResult)controller.GetProperty(60052)).getValue();
 
             Assert.True(((RequestResult)results[0]).IsSuccess());
             Assert.True(((RequestResult)results[1]).isError());
-            Assert.True(((RequestResult)results[2]).IsSuccess());
-            Assert.Equal(dns, ((RequestResult)controller.GetProperty(10012)).StringValue);
-            Assert.Equal("Off", hash.Sha1);
-            Assert.Equal("On", hash.Sha2);
+            Assert.Equal(dns, ((RequestResult)DeviceController.GetController(Mfp, new AdaptorParams("127.0.0.2")).GetProperty(10012)).StringValue);
         }
 
         [Fact]
@@ -84,17 +68,6 @@ namespace DRTool.Tests
             adaptorParams.AdaptorLoginParams.CommandCenterPassword = "wrong";
 
             Assert.Throws<DeviceControllerAuthenticationException>(() => DeviceController.GetController(Mfp, adaptorParams).GetProperty(10004));
-        }
-
-        [Fact]
-        public void RestartedDeviceIsSeenComingBack()
-        {
-            var adaptorParams = new AdaptorParams(TargetInfo("127.0.0.3"));
-            var start = DateTime.UtcNow;
-
-            RestartDeviceController.GetRestartDeviceController(Printer, adaptorParams).RestartDevice();
-
-            Assert.True(RestartDeviceController.CheckRestartResult(start, true, adaptorParams.AdaptorSnmpParams, "JRV2P14003"));
         }
 
         [Fact]

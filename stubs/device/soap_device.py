@@ -256,16 +256,17 @@ class Handler(BaseHTTPRequestHandler):
         return {'result': 'SUCCESS'}
 
 
-def main():
+def serve(handler, port):
+    """Serves one device with the handler, from the command line's address, state and defaults."""
     parser = argparse.ArgumentParser()
     parser.add_argument('address')
     parser.add_argument('state')
     parser.add_argument('defaults')
-    parser.add_argument('--port', type=int, default=9090)
+    parser.add_argument('--port', type=int, default=port)
     args = parser.parse_args()
-    Handler.device = Device(args.address, args.state, args.defaults)
-    ThreadingHTTPServer((args.address, args.port), Handler).serve_forever()
+    handler.device = Device(args.address, args.state, args.defaults)
+    ThreadingHTTPServer((args.address, args.port), handler).serve_forever()
 
 
 if __name__ == '__main__':
-    main()
+    serve(Handler, 9090)

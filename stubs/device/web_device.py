@@ -15,12 +15,11 @@ It keeps the device's state where the device's SOAP stand-in does (soap_device.D
 
     web_device.py <address> <state.json> <defaults.json> [--port 80]
 """
-import argparse
 import secrets
-from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
+from http.server import BaseHTTPRequestHandler
 from urllib.parse import parse_qs
 
-from soap_device import Device
+from soap_device import serve
 
 LOGIN_OK = '/eng/index.htm'
 LOGIN_FAILED = '/start/StartAccessDenied.htm'
@@ -104,16 +103,5 @@ class Handler(BaseHTTPRequestHandler):
                                  ('Set-Cookie', 'session=%s; path=/' % session)])
 
 
-def main():
-    parser = argparse.ArgumentParser()
-    parser.add_argument('address')
-    parser.add_argument('state')
-    parser.add_argument('defaults')
-    parser.add_argument('--port', type=int, default=80)
-    args = parser.parse_args()
-    Handler.device = Device(args.address, args.state, args.defaults)
-    ThreadingHTTPServer((args.address, args.port), Handler).serve_forever()
-
-
 if __name__ == '__main__':
-    main()
+    serve(Handler, 80)

@@ -81,4 +81,65 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.DeviceSettings {
     public class get_service_informationRequest {
     }
 
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.jalrovikmita.com/ws/km-wsdl/setting/device_setting")]
+    public class ON_OFF_TYPE_CAPABILITY_ENTRY {
+        
+        private ON_OFF_TYPE[] on_offField;
+        
+        private READ_WRITE_TYPE read_writeField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("on_off")]
+        public ON_OFF_TYPE[] on_off {
+            get {
+                return this.on_offField;
+            }
+            set {
+                this.on_offField = value;
+            }
+        }
+        
+        public READ_WRITE_TYPE read_write {
+            get {
+                return this.read_writeField;
+            }
+            set {
+                this.read_writeField = value;
+            }
+        }
+    }
+
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.jalrovikmita.com/ws/km-wsdl/setting/device_setting")]
+    public class FINISH_JOB_SETTING_CAPABILITY_ENTRY {
+        
+        private ON_OFF_TYPE_CAPABILITY_ENTRY sortField;
+        
+        private ON_OFF_TYPE_CAPABILITY_ENTRY offsetField;
+        
+        public ON_OFF_TYPE_CAPABILITY_ENTRY sort {
+            get {
+                return this.sortField;
+            }
+            set {
+                this.sortField = value;
+            }
+        }
+        
+        public ON_OFF_TYPE_CAPABILITY_ENTRY offset {
+            get {
+                return this.offsetField;
+            }
+            set {
+                this.offsetField = value;
+            }
+        }
+    }
+
 }

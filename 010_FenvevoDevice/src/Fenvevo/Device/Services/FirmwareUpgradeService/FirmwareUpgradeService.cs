@@ -11,6 +11,7 @@ using Fenvevo.Device.Controllers.FirmwareController;
 using Fenvevo.Device.Services.FirmwareUpgradeService.Models;
 using Fenvevo.Device.Services.FirmwareUpgradeService.Models.Exceptions;
 using log4net;
+using TELBELIA.DeviceSettingsCore;
 using TELBELIA.DRTool.Resources;
 using DeviceControllerFactory = Fenvevo.Device.Controllers.DeviceController.DeviceController;
 
@@ -24,7 +25,6 @@ namespace Fenvevo.Device.Services.FirmwareUpgradeService
     /// </summary>
     public class FirmwareUpgradeService
     {
-        private const int GenerationProperty = 2105152;
         private static readonly TimeSpan VerifyTimeout = TimeSpan.FromSeconds(60);
         private static readonly TimeSpan VerifyInterval = TimeSpan.FromSeconds(1);
 
@@ -70,10 +70,7 @@ namespace Fenvevo.Device.Services.FirmwareUpgradeService
         /// </summary>
         public static DeviceGeneration GetDeviceGeneration(string absoluteModelName, string ipAddress)
         {
-            var result = (RequestResult)DeviceControllerFactory.GetController(absoluteModelName, new AdaptorParams(ipAddress)).GetProperty(GenerationProperty);
-            return result.isError() || result.VectorValue == null || result.VectorValue.Count == 0
-                ? DeviceGeneration.Unknown
-                : (DeviceGeneration)Enum.Parse(typeof(DeviceGeneration), result.VectorValue[0].ToString());
+            return DeviceControllerFactory.GetController(absoluteModelName, new AdaptorParams(ipAddress)).GetDeviceGeneration(absoluteModelName);
         }
 
         /// <summary>
@@ -246,20 +243,18 @@ namespace Fenvevo.Device.Services.FirmwareUpgradeService
                 {
                     return null;
                 }
-                RequestResult result;
                 try
                 {
-                    result = (RequestResult)controller.GetProperty(ids[occurrence]);
+                    versions[i] = controller.GetStringProperty(ids[occurrence]);
                 }
                 catch (Exception ex) when (ex is DeviceControllerTimeoutException || ex is TorlelinDeviceControllerTimeoutException)
                 {
                     throw new ConnectException(ex.Message, ex);
                 }
-                if (result.isError() || string.IsNullOrEmpty(result.StringValue))
+                if (versions[i] == null)
                 {
                     return null;
                 }
-                versions[i] = result.StringValue;
             }
             return versions;
         }

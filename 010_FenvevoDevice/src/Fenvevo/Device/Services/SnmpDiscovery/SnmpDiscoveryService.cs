@@ -7,6 +7,7 @@ using Fenvevo.Core.Adaptors;
 using Fenvevo.Core.Adaptors.Interfaces;
 using Fenvevo.Core.Adaptors.Snmp;
 using Fenvevo.Core.Adaptors.Snmp.SnmpWrapper;
+using Fenvevo.Device.Controllers.DeviceController;
 
 namespace Fenvevo.Device.Services.SnmpDiscovery
 {
@@ -70,8 +71,7 @@ namespace Fenvevo.Device.Services.SnmpDiscovery
             }
             else
             {
-                string last = addresses.GetLastIP();
-                for (string ip = addresses.GetFirstIP(); ip != null; ip = ip == last ? null : addresses.GetNextIP(ip))
+                for (string ip = addresses.GetFirstIP(); ip != null; ip = addresses.GetNextIP(ip))
                     candidates.Add(ip);
             }
 
@@ -112,18 +112,16 @@ namespace Fenvevo.Device.Services.SnmpDiscovery
         private Hashtable ReadDevice(string ip)
         {
             Hashtable targetInfo = GetTargetInfo(ip);
-            var target = new SnmpTarget(targetInfo);
-            ISnmpAdaptor adaptor = AdaptorFactory.Instance.GetSnmpAdaptor();
-            if (GetValue(adaptor, target, SysNameOid) == null)
+            if (GetValue(targetInfo, SysNameOid) == null)
                 return null;
 
-            string deviceId = GetValue(adaptor, target, DeviceIdOid)?.ToString();
-            string deviceDescr = GetValue(adaptor, target, DeviceDescrOid)?.ToString();
+            string deviceId = GetValue(targetInfo, DeviceIdOid)?.ToString();
+            string deviceDescr = GetValue(targetInfo, DeviceDescrOid)?.ToString();
             return new Hashtable
             {
                 { TARGET_INFO, targetInfo },
-                { MAC_ADDRESS, GetValue(adaptor, target, MacAddressOid)?.ToHexString(':') },
-                { SERIAL_NUMBER, GetValue(adaptor, target, SerialNumberOid)?.ToString() },
+                { MAC_ADDRESS, GetValue(targetInfo, MacAddressOid)?.ToHexString(':') },
+                { SERIAL_NUMBER, GetValue(targetInfo, SerialNumberOid)?.ToString() },
                 { BRAND_NAME, GetDeviceIdField(deviceId, "MFG") },
                 { MODEL_NAME, GetDeviceIdField(deviceId, "MDL") ?? deviceDescr },
                 { ABSOLUTE_MODEL_NAME, deviceDescr },
@@ -133,13 +131,16 @@ namespace Fenvevo.Device.Services.SnmpDiscovery
         /// <summary>
         /// The value of one object; null when the device does not answer or has no such object.
         /// </summary>
-        private static SnmpValue GetValue(ISnmpAdaptor adaptor, SnmpTarget target, string oid)
+        private static SnmpValue GetValue(Hashtable targetInfo, string oid)
         {
-            SnmpData data = adaptor.SendGet(target, oid);
-            if (data == null || data.OpStatus != OperationStatus.SEC_E_OK || data.Vblist.Count == 0)
+            try
+            {
+                return DeviceController.GetSnmpValue(targetInfo, oid);
+            }
+            catch (DeviceControllerTimeoutException)
+            {
                 return null;
-            SnmpValue value = data.ToValue(0);
-            return value.Type < (int)VariableType.TNoSuchObject ? value : null;
+            }
         }
 
         /// <summary>

@@ -1,5 +1,5 @@
-using System.Collections;
 using Fenvevo.Core.Adaptors;
+using TELBELIA.DRTool.Common;
 using TELBELIA.DRTool.Domain.Discovery;
 
 namespace Fenvevo.Device.Services.FirmwareUpgradeService.Models
@@ -9,7 +9,7 @@ namespace Fenvevo.Device.Services.FirmwareUpgradeService.Models
     /// </summary>
     public class FirmwareUpgradeModel
     {
-        private readonly Hashtable targetInfo;
+        private readonly DiscoveredDeviceModel device;
 
         public FirmwareUpgradeModel(DiscoveredDeviceModel device)
         {
@@ -19,7 +19,7 @@ namespace Fenvevo.Device.Services.FirmwareUpgradeService.Models
             IpAddress = device.IpAddress;
             HostName = device.HostName ?? string.Empty;
             DeviceId = device.SerialNumber ?? device.IpAddress;
-            targetInfo = device.Properties == null ? null : device.Properties["target-info"] as Hashtable;
+            this.device = device;
         }
 
         public string ModelName { get; private set; }
@@ -35,11 +35,11 @@ namespace Fenvevo.Device.Services.FirmwareUpgradeService.Models
         public string DeviceId { get; private set; }
 
         /// <summary>
-        /// How to reach the device: from the discovery's target info, else from its address.
+        /// How to reach the device: from the discovery's target info.
         /// </summary>
         public AdaptorParams AdaptorParams
         {
-            get { return targetInfo == null ? new AdaptorParams(IpAddress) : new AdaptorParams(targetInfo); }
+            get { return new AdaptorParamsHelper().GetAdaptorParams(device); }
         }
     }
 }
