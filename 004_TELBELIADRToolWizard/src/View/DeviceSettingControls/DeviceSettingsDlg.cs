@@ -50,6 +50,7 @@ namespace TELBELIA.DRTool.Wizard.View.DeviceSettingControls
         private readonly ComboBox _certificateVerification = OnOffBox();
         private readonly CheckBox[] _certificateHash = Flags("SHA1", "SHA2");
         private readonly List<KeyValuePair<Control[], Func<NetworkSettingsSupport, bool>>> _rows = new List<KeyValuePair<Control[], Func<NetworkSettingsSupport, bool>>>();
+        private string _header;
 
         public DeviceSettingsDlg(List<DiscoveredDeviceModel> devices)
         {
@@ -270,11 +271,12 @@ namespace TELBELIA.DRTool.Wizard.View.DeviceSettingControls
             var header = new Label { Text = text, AutoSize = true, Font = new Font(Font, FontStyle.Bold), Margin = new Padding(3, 10, 3, 3) };
             _table.Controls.Add(header);
             _table.SetColumnSpan(header, 2);
+            _header = text;
         }
 
         private void AddRow(string text, Control control, Func<NetworkSettingsSupport, bool> supported)
         {
-            var label = new Label { Text = text, AutoSize = true, Anchor = AnchorStyles.Left };
+            var label = new Label { Text = text, Tag = _header, AutoSize = true, Anchor = AnchorStyles.Left };
             _table.Controls.Add(label);
             _table.Controls.Add(control);
             _rows.Add(new KeyValuePair<Control[], Func<NetworkSettingsSupport, bool>>(new[] { label, control }, supported));
@@ -323,9 +325,17 @@ namespace TELBELIA.DRTool.Wizard.View.DeviceSettingControls
             return panel;
         }
 
-        private static string SettingName(int id)
+        /// <summary>
+        /// The label of the row that shows the setting (the row whose support check holds for this id alone), after
+        /// its header where another row has the same label; an id no row shows stays a number.
+        /// </summary>
+        private string SettingName(int id)
         {
-            return StringResource.ResourceManager.GetString("DEVICE_SETTING_" + id + "_NAME") ?? id.ToString();
+            var support = new NetworkSettingsSupport(new[] { id });
+            Control label = _rows.Where(row => row.Value(support)).Select(row => row.Key[0]).FirstOrDefault();
+            if (label == null)
+                return id.ToString();
+            return _rows.Count(row => row.Key[0].Text == label.Text) > 1 ? label.Tag + " " + label.Text : label.Text;
         }
 
         private static string Message(OperationDetailedStatus status)
