@@ -642,6 +642,11 @@ namespace Fenvevo.Core.Adaptors
 
                     for (int i = 0; i < this.adaptorArray.Length; i++)
                     {
+                        if (this.adaptorArray[i] == null)
+                        {
+                            continue;
+                        }
+
                         // Closing is switched back on first, otherwise Close would leave the
                         // adaptor valid.
                         this.adaptorArray[i].AllowClose = true;
