@@ -50,6 +50,7 @@ namespace Fenvevo.Core.Adaptors.Ftp
                 {
                     url += parameters.Address;
                 }
+                url += ":" + parameters.Port;
 
               
                 string completeAdress = url + "/login.tmp";
@@ -160,6 +161,7 @@ namespace Fenvevo.Core.Adaptors.Ftp
                 {
                     url += parameters.Address;
                 }
+                url += ":" + parameters.Port;
 
                 // path is added after a slash and the file at that location is overwritten.
                 FtpWebRequest request = (FtpWebRequest) WebRequest.Create( url + "/" + path );

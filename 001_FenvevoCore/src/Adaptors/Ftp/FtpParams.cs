@@ -10,7 +10,7 @@ namespace Fenvevo.Core.Adaptors.Ftp
 	{
         private string user;
         private string pass;
-        private int    port    = 20;
+        private int    port    = 21;
         private long   timeout = 60000;
 
 
