@@ -42,8 +42,8 @@ namespace Fenvevo.Core.Adaptors.Ftp
         }
 
 		/// <summary>
-		/// The FTP timeout is used first and the SNMP timeout only when it is missing. Both values
-		/// must be boxed ints, or the unbox throws.
+		/// The FTP timeout is used first and the SNMP timeout only when it is missing. The FTP value
+		/// may be a boxed int or long; the SNMP value must be a boxed int, or the unbox throws.
 		/// </summary>
 		public FtpParams(Hashtable targetinfo) : base((string)targetinfo["address"])
 		{
@@ -51,7 +51,7 @@ namespace Fenvevo.Core.Adaptors.Ftp
 			if (value != null) 
 			{
 				// The return skips the "snmp-timeout" fallback.
-				this.timeout= (int)value;
+				this.timeout= value is long ? (long)value : (int)value;
 				return;
 			}
 			value = targetinfo["snmp-timeout"];
