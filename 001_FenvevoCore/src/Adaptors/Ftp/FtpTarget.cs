@@ -13,7 +13,7 @@ namespace Fenvevo.Core.Adaptors.Ftp
         protected string user;
         protected string pass;
 
-        protected int  port    = 20;
+        protected int  port    = 21;
         protected long timeout = 60000;
 
 		/// <summary>
