@@ -527,7 +527,7 @@ namespace Fenvevo.Core.Adaptors.Snmp
         }
 
         /// <summary>
-        /// Stops listening only for that request id and forgets the session; unknown ids are
+        /// Stops listening for that request id, closes and forgets the session; unknown ids are
         /// ignored.
         /// </summary>
         public void StopAsyncSession(int reqid)
@@ -535,6 +535,7 @@ namespace Fenvevo.Core.Adaptors.Snmp
             if (asyncSessions.ContainsKey(reqid))
             {
                 asyncSessions[reqid].StopListening(reqid);
+                asyncSessions[reqid].Close();
                 asyncSessions.Remove(reqid);
             }
         }
