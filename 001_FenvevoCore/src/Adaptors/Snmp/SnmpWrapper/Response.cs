@@ -164,11 +164,11 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
 						this._status = OperationStatus.Error;
 						this._errorCode = -2;
 						this._pdu.errstat = -2;
-						// This index is 0-based, while the agent's errindex is 1-based. Only the
+						// This index is stored 1-based, like the agent's errindex. Only the
 						// first missing variable is recorded, because later ones see a non-zero
 						// errindex.
 						if (this._pdu.errindex == 0)
-							this._pdu.errindex = i;
+							this._pdu.errindex = i + 1;
 
 						// The prefix is written once, and the texts of any later missing variables
 						// are appended after it.
