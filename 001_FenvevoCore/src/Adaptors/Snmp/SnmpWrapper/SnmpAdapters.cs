@@ -279,6 +279,7 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
                 if (!_session.callback_magic.Equals(IntPtr.Zero))
                 {
                     Marshal.FreeHGlobal(_session.callback_magic);
+                    _session.callback_magic = IntPtr.Zero;
                 }
                 _opaqueSession = IntPtr.Zero;
             }
@@ -661,10 +662,10 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
                             {
                                 if (_opaqueSession != IntPtr.Zero)
                                 {
-                                    // A nonzero value in pBlock leads to reading from the set;
-                                    // zero leads to the library's timeout handling, which resends
-                                    // or expires pending requests.
-                                    if (Marshal.ReadInt32(pBlock) != 0)
+                                    // Ready sockets from select lead to reading from the set;
+                                    // a select timeout leads to the library's timeout handling,
+                                    // which resends or expires pending requests.
+                                    if (readfd > 0)
                                     {
                                         NetSnmp.snmp_sess_read(_opaqueSession, pSet);
                                     }
