@@ -115,7 +115,7 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
     public bool IsHexString
     {
       // The check looks at the long form, because only that form carries the "Hex-STRING:" prefix.
-      get { return ( _type == VariableType.TOctetStr && _fullStringValue.StartsWith( "Hex-STRING:" ) ); }
+      get { return ( _type == VariableType.TOctetStr && _fullStringValue != null && _fullStringValue.StartsWith( "Hex-STRING:" ) ); }
     }
     #endregion
 
@@ -150,7 +150,7 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
         // The quick-print form gives the bare value, and the long form is kept separately in
         // _fullStringValue.
         _stringValue = valueToString( pVar, true );
-        if ( _type == VariableType.TOctetStr )
+        if ( _type == VariableType.TOctetStr && _stringValue.Length >= 2 && _stringValue.StartsWith( "\"" ) && _stringValue.EndsWith( "\"" ) )
         {
           // Remove quotes around strings.
           _stringValue = _stringValue.Substring( 1, _stringValue.Length - 2 );
