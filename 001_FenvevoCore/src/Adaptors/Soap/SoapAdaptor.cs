@@ -51,8 +51,11 @@ namespace Fenvevo.Core.Adaptors.Soap
 			if(target.ServiceLocation != null && target.WsdlFileLocation == null)
 			{
 				WebRequest clientPreXY = WebRequest.Create(new Uri(target.GetServiceWSDLUri()));
-				WebResponse cliantWsdlResponse = clientPreXY.GetResponse();
-				description = ServiceDescription.Read(cliantWsdlResponse.GetResponseStream());
+				using (WebResponse cliantWsdlResponse = clientPreXY.GetResponse())
+				using (Stream wsdlStream = cliantWsdlResponse.GetResponseStream())
+				{
+					description = ServiceDescription.Read(wsdlStream);
+				}
 			}
 			else if(target.WsdlFileLocation != null)
 			{
