@@ -126,6 +126,11 @@ namespace Fenvevo.Core.Adaptors.Soap
 						logger.ErrorFormat("Fenvevo.Core.Adaptors.Soap.SoapClientService.Invoke(): WebRequest Proxy = '{0}'", (wr.Proxy as WebProxy).Address);
 					}
 
+					if (ex.Status == WebExceptionStatus.ProtocolError)
+					{
+						throw new SoapClientException(ex.Response, ex);
+					}
+
 					if (this.Url != null&& this.Url.ToLower().StartsWith("https") && attempts == 1)
 					{
 						string httpURL = this.Url.Replace("https", "http");
