@@ -80,7 +80,7 @@ namespace Fenvevo.Core.Adaptors.Soap
       var nodeAsXmlText = node as XmlText;
       if (nodeAsXmlText != null)
       {
-        leafsMap[GetPath(node)] = nodeAsXmlText;
+        leafsMap[leafsMap.Count + ":" + GetPath(node)] = nodeAsXmlText;
         return;
       }
 
