@@ -81,6 +81,13 @@ namespace Fenvevo.Core.Adaptors.Tcp
 				// connect
 				socket.Connect(parameters.Address, parameters.Port);
 			}
+			catch (SocketException ex)
+			{
+				log.Debug("TcpAdaptor.Connect(): Exception caught:", ex);
+
+				CloseSocket();
+				return TcpData.TCP_UNKNOWNERROR;
+			}
 			catch (IOException ex)
 			{
 				log.Debug("TcpAdaptor.Connect(): Exception caught:", ex);
@@ -122,10 +129,15 @@ namespace Fenvevo.Core.Adaptors.Tcp
 					int size     = 0;
 					int dataCount = 0;
 
-					while ((dataCount = socket.Receive(buf, SocketFlags.None)) != 0)
-						size += dataCount;
+					MemoryStream received = new MemoryStream();
 
-					data = Encoding.UTF8.GetString(buf, 0, size);
+					while ((dataCount = socket.Receive(buf, SocketFlags.None)) != 0)
+					{
+						received.Write(buf, 0, dataCount);
+						size += dataCount;
+					}
+
+					data = Encoding.UTF8.GetString(received.ToArray(), 0, size);
 				}
 				catch (SocketException ex)
 				{
@@ -254,10 +266,15 @@ namespace Fenvevo.Core.Adaptors.Tcp
 						int size	  =0;
 						int dataCount =0;
 
-						while ((dataCount = socket.Receive(receiveBuf, SocketFlags.None))!=0)
-							size+=dataCount;
+						MemoryStream received = new MemoryStream();
 
-						data2 = Encoding.UTF8.GetString(receiveBuf, 0, size);
+						while ((dataCount = socket.Receive(receiveBuf, SocketFlags.None))!=0)
+						{
+							received.Write(receiveBuf, 0, dataCount);
+							size+=dataCount;
+						}
+
+						data2 = Encoding.UTF8.GetString(received.ToArray(), 0, size);
 					}
 					catch (SocketException ex)
 					{
