@@ -46,6 +46,7 @@ namespace Fenvevo.Core.Adaptors.Tcp
 		public TcpParams(String address, int port) : base(address)
 		{
 			this.port = port;
+			timeout		= 60000;
 		}
 
 		/// <summary>
@@ -66,6 +67,8 @@ namespace Fenvevo.Core.Adaptors.Tcp
 		/// <param name="tcpParams"></param>
 		public TcpParams(Hashtable tcpParams) : base((string)tcpParams["address"])
 		{
+			port		= 9100;
+			timeout		= 60000;
 			object obj	= tcpParams[TCP_TIMEOUT];
 		
 			if(obj != null)
