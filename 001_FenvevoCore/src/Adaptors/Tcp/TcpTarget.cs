@@ -43,7 +43,7 @@ namespace Fenvevo.Core.Adaptors.Tcp
 		{
 			int port	= (int)targetinfo["tcp-port"];
 			this.port	= port;
-			long timeout	= (long)targetinfo["tcp-timeout"];
+			long timeout	= System.Convert.ToInt64(targetinfo["tcp-timeout"]);
 			this.timeout	= timeout;			
 		}
 		#endregion
