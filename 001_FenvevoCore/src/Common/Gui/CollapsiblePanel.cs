@@ -299,7 +299,8 @@ namespace Fenvevo.Core.Common.Gui {
 			if (this.PanelCollapsing != null)
 				this.PanelCollapsing(this, null);
 
-			this.SuspendLayout();
+			if(this.timer == null || !this.timer.Enabled)
+				this.SuspendLayout();
 			if(this.timer != null) {
 				this.timer.Enabled = true;
 			} else {
@@ -318,7 +319,8 @@ namespace Fenvevo.Core.Common.Gui {
 			if (this.PanelExpanding != null)
 				this.PanelExpanding(this, null);
 
-			this.SuspendLayout();
+			if(this.timer == null || !this.timer.Enabled)
+				this.SuspendLayout();
 			if(this.timer != null) {
 				this.timer.Enabled = true;
 			} else {
