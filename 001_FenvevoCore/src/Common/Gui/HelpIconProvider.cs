@@ -96,7 +96,10 @@ namespace Fenvevo.Core.Common.Gui
 		{
             foreach (KeyValuePair<Control, string> kvp in dicHelpTexts)
 			{
-                RegisterIcon(kvp.Key);
+                if (!dicHelpIcons.ContainsKey(kvp.Key) && !DesignMode && kvp.Key.Parent != null)
+                {
+                    RegisterIcon(kvp.Key);
+                }
 			}
 		} 
 
