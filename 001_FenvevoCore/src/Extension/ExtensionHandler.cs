@@ -211,6 +211,7 @@ namespace Fenvevo.Core.Extension
                     // beyond stopTimeout milliseconds. After a timeout that thread keeps running
                     // and the loop moves on.
                     var thread = new System.Threading.Thread(stopAddin);
+                    thread.IsBackground = true;
                     thread.Start(new object[]{act, args});
                     // A stopTimeout of Timeout.Infinite (-1) waits forever; any other negative
                     // value makes Join throw, and that is logged as a stop error.
