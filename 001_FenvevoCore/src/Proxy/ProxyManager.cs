@@ -117,8 +117,15 @@ namespace Fenvevo.Core.Proxy
 
 							if (!proxySettings["Password"].Equals(string.Empty))
 							{
-								byte[] bytes = Convert.FromBase64String(proxySettings["Password"]);
-								password = Encoding.Unicode.GetString(ProtectionService.Instance.DataProtector.Unprotect(bytes));
+								try
+								{
+									byte[] bytes = Convert.FromBase64String(proxySettings["Password"]);
+									password = Encoding.Unicode.GetString(ProtectionService.Instance.DataProtector.Unprotect(bytes));
+								}
+								catch(Exception)
+								{
+									password = "";
+								}
 							}
 							
 							if (!String.IsNullOrEmpty(userName) && !String.IsNullOrEmpty(password))
