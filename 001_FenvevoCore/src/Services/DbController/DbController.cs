@@ -87,13 +87,12 @@ namespace Fenvevo.Core.Services.DbController
 
                 dbPath = Configuration.Configuration.WorkspaceProperty.Get("DBFullPath", string.Empty);
 
-                //Update DB name.
-                UpdateDBname(dbPath);
-
                 // With no stored path, the database defaults to knv.gdb in the workspace
                 // directory.
                 if (dbPath.Length < 1)
                 {
+                    //Update DB name.
+                    UpdateDBname(Configuration.Configuration.WorkspaceDirectory);
                     dbPath = Configuration.Configuration.WorkspaceDirectory + @"\knv.gdb";                    
                 }
                 
