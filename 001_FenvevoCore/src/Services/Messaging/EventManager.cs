@@ -74,7 +74,7 @@ namespace Fenvevo.Core.Services.Messaging
                 else
                 {
                     eventHandlerList = new ArrayList();
-                    handlerMap[eventType] = eventHandlerList;
+                    lock (handlerMap) { handlerMap[eventType] = eventHandlerList; }
                 }
                 
                 try
