@@ -39,7 +39,7 @@ namespace Fenvevo.Core.Services.Messaging
         /// <param name="alert"></param>
         public void ShowPopup(NotificationPopup alert)
         {
-            // With no active form the popup is built but never shown.
+            // With no active form the popup is owned by mainForm when it is set.
             if (Form.ActiveForm != null)
             {
                 logger.Debug("Form name" + Form.ActiveForm.GetType().Name.ToString());
@@ -59,6 +59,10 @@ namespace Fenvevo.Core.Services.Messaging
                 {
                     alert.Show(Form.ActiveForm);
                 }
+            }
+            else if (mainForm != null)
+            {
+                alert.Show(mainForm);
             }
         }
                 
