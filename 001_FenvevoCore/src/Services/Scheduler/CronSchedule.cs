@@ -131,6 +131,7 @@ namespace Fenvevo.Core.Services.Scheduler
             // selected Day Of Month and selected Day Of Week can not be set
             // together.
             selectedDayOfWeek = SELECTED_UNSPECIFIED;
+            selectedWeekOfMonth = SELECTED_UNSPECIFIED;
         }
 
         public void SetSelectedDayOfMonth(string[] days)
