@@ -210,7 +210,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.PanelSettings
                 @namespace,
                 UserToken.token,
                 null);
-            soapRequest.addParam(prefix, @namespace, "update_panel_program", update_panel_programRequest.information);
+            soapRequest.addParam(prefix, @namespace, "information", update_panel_programRequest.information);
             return (update_panel_programResponse)Invoke(soapRequest, typeof(update_panel_programResponse));
         }
 
@@ -420,8 +420,8 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.PanelSettings
                 null);
             foreach (WORKFLOW_IDENTIFICATION_INFORMATION_ENTRY entry in delete_workflow_informationRequest)
             {
-                soapRequest.addParam(prefix, @namespace, "identification", entry.id);
-                soapRequest.addParam(prefix, @namespace, "information", entry.password);
+                soapRequest.addParam(prefix, @namespace, "id", entry.id);
+                soapRequest.addParam(prefix, @namespace, "password", entry.password);
             }
             return (delete_workflow_informationResponse)Invoke(soapRequest, typeof(delete_workflow_informationResponse));
         }
