@@ -21,7 +21,7 @@ namespace Fenvevo.Core.Services.Soap.JobOperation.JobStatusManagement
 
         public USERTOKEN_ENTRY UserToken { get; set; }
 
-        public JobManagementService() : base("http://127.0.0.1:9090/ws/km-wsdl/log/job_management")
+        public JobManagementService() : base("http://127.0.0.1:9090/ws/km-wsdl/job/job_management")
         {
         }
 
