@@ -171,6 +171,7 @@ namespace VELRITIX.Worker.DeviceSettings.Services.PropertiesInfo
             var supportedGrids = new Dictionary<DeviceSettingsGridId, DeviceModelGridInfo>(); // to store Device Model Grid Info properties
 
             var propExtractor = new DeviceSettingsPropertiesExtractor(modelName, adaptorParams);
+            VisiblePropCount = 0;
 
             // Initialize all properties one by one
             foreach (var property in propertyEntries)
@@ -410,9 +411,8 @@ namespace VELRITIX.Worker.DeviceSettings.Services.PropertiesInfo
                         if (isPluggedNetworkCable != null)
                         {
                             destination[propertyInfo.Id] = supportedProperty;
-                            // VisiblePropCount is an instance field and is never reset, so it
-                            // keeps growing across calls on the same service instance, and later
-                            // devices can inherit a non-zero count.
+                            // VisiblePropCount is an instance field that is reset at the start of
+                            // each GetDeviceModelInfo call, so it counts rows for one device only.
                             VisiblePropCount = VisiblePropCount + 1;
                         }
                     }
