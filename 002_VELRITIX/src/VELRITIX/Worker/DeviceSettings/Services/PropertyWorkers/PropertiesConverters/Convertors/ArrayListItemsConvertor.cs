@@ -25,9 +25,14 @@ namespace VELRITIX.Worker.DeviceSettings.Services.PropertyWorkers.PropertiesConv
                 return null;
             }
 
-            // Unlike ArrayListConvertor, there is no fallback when parsing yields null; the loop
-            // below then throws on a null list.
+            // When parsing yields null, the error is logged and null is returned, as for a null value.
             ArrayList res = JsonHelpers.CreateFromJsonString<ArrayList>(value.ToString());
+            if (res == null)
+            {
+                Log.Error("ArrayListItemsConvertor.CreateSetValue parsed value is null");
+                return null;
+            }
+
             ArrayList realRes = new ArrayList();
 
             // Each element that implements IList is copied into a fresh ArrayList; any other
