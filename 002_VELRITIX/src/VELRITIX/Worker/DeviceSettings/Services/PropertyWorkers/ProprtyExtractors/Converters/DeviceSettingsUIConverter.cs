@@ -42,7 +42,7 @@ namespace VELRITIX.Worker.DeviceSettings.Services.PropertyWorkers.ProprtyExtract
             }
 
             var info = entry as PropertyInfo;
-            if (entry != null)
+            if (info != null)
             {
                 var commonInfo = info as CommonPropertyInfo;
                 // The adapter is queried only when the converter depends on the
