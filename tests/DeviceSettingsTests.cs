@@ -95,6 +95,8 @@ namespace DRTool.Tests
 
             Assert.Equal(OperationDetailedStatus.ValueRangeIsNotCorrect, Assert.Single(set.SetResult).Value);
             Assert.NotEqual("300.1.2.3", controller.GetSettings(device).NetworkSettings.Ipv4Settings.DnsSecondary);
+            var bracketed = new NetworkSettings { Ipv4Settings = new IpvSettings { DnsPrimary = "[192.0.2.53]", DnsPrimarySpecified = true } };
+            Assert.Equal(OperationDetailedStatus.ValueRangeIsNotCorrect, Assert.Single(controller.SetDeviceSettings(device, bracketed).SetResult).Value);
         }
 
         [Fact]

@@ -306,41 +306,49 @@ namespace VELRITIX.Worker.DeviceSettings.Services.Validation
             List<string> multipleValuesTemp = new List<string>();
             // A value that starts with "[" is read as JSON. "[[..]]" is a list of string arrays
             // and is flattened. "[{..}]" is a list of objects whose property values are collected.
-            // Anything else is a plain string array. A bare "[" makes uiValue[1] throw.
-            if (uiValue.StartsWith("["))
+            // Anything else is a plain string array. A bare "[" or text that is not valid JSON is
+            // treated as a plain string value.
+            if (uiValue.StartsWith("[") && uiValue.Length > 1)
             {
-                char charTemp = uiValue[1];
-                if (charTemp.Equals('['))
+                try
                 {
-                    List<string[]> multipleChildValues = JsonConvert.DeserializeObject<List<string[]>>(uiValue);
-                    foreach (string[] child in multipleChildValues)
+                    char charTemp = uiValue[1];
+                    if (charTemp.Equals('['))
                     {
-                        foreach (string childValue in child)
+                        List<string[]> multipleChildValues = JsonConvert.DeserializeObject<List<string[]>>(uiValue);
+                        foreach (string[] child in multipleChildValues)
                         {
-                            multipleValuesTemp.Add(childValue);
-                        }
-                    }
-                    uiValues = multipleValuesTemp.ToArray();
-                }
-                else
-                {
-                    charTemp = uiValue[1];
-                    if (charTemp.Equals('{'))
-                    {
-                        dynamic children = JsonConvert.DeserializeObject(uiValue);
-                        foreach (var child in children)
-                        {
-                            foreach (var childValue in child)
+                            foreach (string childValue in child)
                             {
-                                multipleValuesTemp.Add(childValue.Value.ToString());
+                                multipleValuesTemp.Add(childValue);
                             }
                         }
                         uiValues = multipleValuesTemp.ToArray();
                     }
                     else
                     {
-                        uiValues = JsonConvert.DeserializeObject<string[]>(uiValue);
+                        charTemp = uiValue[1];
+                        if (charTemp.Equals('{'))
+                        {
+                            dynamic children = JsonConvert.DeserializeObject(uiValue);
+                            foreach (var child in children)
+                            {
+                                foreach (var childValue in child)
+                                {
+                                    multipleValuesTemp.Add(childValue.Value.ToString());
+                                }
+                            }
+                            uiValues = multipleValuesTemp.ToArray();
+                        }
+                        else
+                        {
+                            uiValues = JsonConvert.DeserializeObject<string[]>(uiValue);
+                        }
                     }
+                }
+                catch (JsonException)
+                {
+                    uiValues = new string[] { uiValue };
                 }
             }
             else
@@ -365,12 +373,12 @@ namespace VELRITIX.Worker.DeviceSettings.Services.Validation
                     }
                 }
 
-                // With no constraints the value is accepted at this point, and later values in
-                // uiValues are not examined.
+                // With no constraints the remaining checks are skipped for this value, and the
+                // next value in uiValues is examined.
                 if (deviceSettingInfo.Constraints == null)
                 {
                     error = DeviceSettingError.NoError;
-                    return true;
+                    continue;
                 }
 
                 int intValue;
@@ -379,20 +387,25 @@ namespace VELRITIX.Worker.DeviceSettings.Services.Validation
                     return false;
                 }
 
-                if (deviceSettingInfo.Constraints.Min.HasValue && intValue < (int)deviceSettingInfo.Constraints.Min)
+                double numericValue = intValue;
+                if (deviceSettingInfo.Constraints.Type == "decimals")
+                {
+                    Double.TryParse(val, out numericValue);
+                }
+
+                if (deviceSettingInfo.Constraints.Min.HasValue && numericValue < (int)deviceSettingInfo.Constraints.Min)
                 {
                     error = DeviceSettingError.ValueLessThanMin;
                     return false;
                 }
 
-                if (deviceSettingInfo.Constraints.Max.HasValue && intValue > (int)deviceSettingInfo.Constraints.Max)
+                if (deviceSettingInfo.Constraints.Max.HasValue && numericValue > (int)deviceSettingInfo.Constraints.Max)
                 {
                     error = DeviceSettingError.ValueGreaterThanMax;
                     return false;
                 }
 
-                // Decimal settings skip the step check. For that type intValue stays 0, so Min and
-                // Max above are also compared against 0 and not against the parsed number.
+                // Decimal settings skip the step check, since intValue stays 0 for that type.
                 if (deviceSettingInfo.Constraints.Step.HasValue && deviceSettingInfo.Constraints.Type != "decimals")
                 {
                     // The step is counted from Min, not from zero. With Min 10 and Step 5, the
