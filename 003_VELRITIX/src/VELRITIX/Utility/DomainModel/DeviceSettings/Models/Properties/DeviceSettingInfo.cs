@@ -243,7 +243,7 @@ namespace VELRITIX.Utility.DomainModel.DeviceSettings.Models.Properties
         public override IUISettingEntity ConvertToUI(int? uiOrderNumber = null)
         {
             SupportedSettingsModel supportedSettings = new SupportedSettingsModel(Subproperties);
-            return new UiComplexPropertyInfo(Constraints.Type, supportedSettings, uiOrderNumber);
+            return new UiComplexPropertyInfo(Constraints != null ? Constraints.Type : null, supportedSettings, uiOrderNumber);
         }
 
         /// <summary>
