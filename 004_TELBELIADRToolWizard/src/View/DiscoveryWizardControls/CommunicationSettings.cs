@@ -36,6 +36,8 @@ namespace TELBELIA.DRTool.Wizard.View.DiscoveryWizardControls
             // here.
             numericUpDownTimeout.Value = (decimal)config.CommunicationTimeout;
             numericUpDownRetries.Value = (decimal)config.SnmpRetries;
+            numericUpDownTcpPort.Value = (decimal)config.TcpIpPort;
+            cbxSSL.Checked = config.UseSsl;
             textBoxReadCommunity.Text = config.ReadCommunity;
             textBoxWriteCommunity.Text = config.WriteCommunity;
             textBoxUsername.Text = config.UserName;
