@@ -142,10 +142,11 @@ namespace TELBELIA.DRTool.Api
             catch (Exception e)
             {
                 // Every failure, whether from parsing, validation or deserializing, becomes HTTP
-                // 400 with the exception text.
+                // 400 with the exception message; the full exception text is logged.
+                TELBELIA.DRTool.Common.Logger.Log.ErrorFormat("Error while deserialising stream to type {0}: {1}", typeof (T).Name, e);
                 ErrorGenericResponse oRM = new ErrorGenericResponse();
                 oRM.Code = "400";
-                oRM.Message = e.ToString();
+                oRM.Message = e.Message;
                 throw new WebFaultException<ErrorGenericResponse>(oRM, HttpStatusCode.BadRequest);
             }
         }
