@@ -185,7 +185,7 @@ namespace TELBELIA.DRTool.BusinessLogic.Discovery
         }
 
         /// <summary>
-        /// Steps forward from _ip, not from lastIp. lastIp only ends the walk once it equals _ip.
+        /// Steps forward from lastIp, or from _ip when lastIp is null. The walk ends once lastIp equals _ip.
         /// Multicast references yield no next address.
         /// </summary>
         public override string GetNextIP(string lastIp)
@@ -215,8 +215,8 @@ namespace TELBELIA.DRTool.BusinessLogic.Discovery
                 }
                 else
                 {
-                    IncrementByteArray(reference_addressBytes);
-                    return new IPAddress(reference_addressBytes) { ScopeId = reference.ScopeId }.ToString();
+                    IncrementByteArray(lastAddressBytes);
+                    return new IPAddress(lastAddressBytes) { ScopeId = reference.ScopeId }.ToString();
                 }
             }
         }
