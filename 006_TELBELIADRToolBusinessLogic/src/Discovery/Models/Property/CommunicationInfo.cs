@@ -4,6 +4,7 @@ using log4net;
 using System;
 using System.Runtime.Serialization;
 using System.Net;
+using System.Net.Sockets;
 using TELBELIA.DRTool.BusinessLogic.Discovery.Models.Property;
 
 namespace TELBELIA.DRTool.BusinessLogic.Discovery.Models.Property
@@ -121,8 +122,8 @@ namespace TELBELIA.DRTool.BusinessLogic.Discovery.Models.Property
 
         /// <summary>
         /// Returns the literal address if it parses as IP, otherwise the first DNS result,
-        /// otherwise null. Dns.GetHostEntry can throw for unknown hosts, and that exception is not
-        /// caught here.
+        /// otherwise null. Dns.GetHostEntry can throw for unknown hosts; that SocketException is
+        /// caught here and null is returned.
         /// </summary>
         private string EnsureIpAddress(string address)
         {
@@ -134,7 +135,15 @@ namespace TELBELIA.DRTool.BusinessLogic.Discovery.Models.Property
             if (!IPAddress.TryParse(address, out addr))
             {
                 // Try to resolve assuming that address value is a hostname
-                IPHostEntry hostEntry = Dns.GetHostEntry(address);
+                IPHostEntry hostEntry = null;
+                try
+                {
+                    hostEntry = Dns.GetHostEntry(address);
+                }
+                catch (SocketException)
+                {
+                    hostEntry = null;
+                }
                 if (hostEntry != null && hostEntry.AddressList != null && hostEntry.AddressList.Length > 0)
                 {
                     foreach (IPAddress ipAddr in hostEntry.AddressList)
