@@ -55,12 +55,12 @@ namespace TELBELIA.DRTool.BusinessLogic.Discovery.Models.Property
                 {
                     // Checks run in order and the first match wins. A type containing "string",
                     // "integer", "long", "float" or "double" is caught by the Contains test for
-                    // that word.
+                    // that word, except "string-array" and "integer-array".
                     if (sp.Type.Equals("string", StringComparison.OrdinalIgnoreCase))
                     {
                         ht.Add(sp.Name, sp.Value);
                     }
-                    else if (sp.Type.ToLower().Contains("string"))
+                    else if (sp.Type.ToLower().Contains("string") && !sp.Type.Equals("string-array", StringComparison.OrdinalIgnoreCase))
                     {
                         ht.Add(sp.Name, sp.Value);
                     }
@@ -77,7 +77,7 @@ namespace TELBELIA.DRTool.BusinessLogic.Discovery.Models.Property
                         // parse here is guarded.
                         ht.Add(sp.Name, int.Parse(sp.Value));
                     }
-                    else if (sp.Type.ToLower().Contains("integer"))
+                    else if (sp.Type.ToLower().Contains("integer") && !sp.Type.Equals("integer-array", StringComparison.OrdinalIgnoreCase))
                     {
                         ht.Add(sp.Name, int.Parse(sp.Value));
                     }
