@@ -75,7 +75,7 @@ namespace TELBELIA.DRTool.BusinessLogic.Discovery
             {
                 { SnmpTarget.SNMP_VERSION, settings.UserSnmpv3 ? ProtocolVersion.SNMP_VERSION_V3 : ProtocolVersion.SNMP_VERSION_V2c },
                 { SnmpTarget.SNMP_PORT, SnmpPort },
-                { SnmpTarget.SNMP_TIMEOUT, settings.CommunicationTimeout * 1000 },
+                { SnmpTarget.SNMP_TIMEOUT, settings.CommunicationTimeout },
                 { SnmpTarget.SNMP_RETRIES, settings.SnmpRetries },
                 { SnmpTarget.SNMP_READ_COMMUNITY, settings.ReadCommunity },
                 { SnmpTarget.SNMP_WRITE_COMMUNITY, settings.WriteCommunity },

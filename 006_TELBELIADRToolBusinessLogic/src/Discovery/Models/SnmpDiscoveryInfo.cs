@@ -58,9 +58,9 @@ namespace TELBELIA.DRTool.BusinessLogic.Discovery.Models
         private string _rangeEnd;
 
         /// <summary>
-        /// Optional string and int entries stay at their defaults when absent. The version, v3
-        /// level, encryption and hash entries are unboxed without a null check, so they must be
-        /// present.
+        /// Optional string and int entries stay at their defaults when absent. The version entry
+        /// is unboxed without a null check, so it must be present. Absent v3 level, encryption
+        /// and hash entries take the last branch of each mapping.
         /// </summary>
         public SnmpDiscoveryInfo(Hashtable snmpParams)
         {
@@ -107,7 +107,7 @@ namespace TELBELIA.DRTool.BusinessLogic.Discovery.Models
             obj = snmpParams[SNMP_TIMEOUT];
             if (obj != null)
             {
-                _timeout = (int)obj;
+                _timeout = (int)obj * 1000;
             }
 
             obj = snmpParams[SNMP_READ_COMMUNITY];
@@ -142,7 +142,7 @@ namespace TELBELIA.DRTool.BusinessLogic.Discovery.Models
 
             // Levels are stored as 1 = noAuthNoPriv, 2 = authNoPriv, 3 = anything else. The
             // convert methods map them back the same way.
-            SnmpWrapper.SecLevel level = (SnmpWrapper.SecLevel)snmpParams[SNMP_V3_LEVEL];
+            SnmpWrapper.SecLevel level = snmpParams[SNMP_V3_LEVEL] != null ? (SnmpWrapper.SecLevel)snmpParams[SNMP_V3_LEVEL] : SnmpWrapper.SecLevel.authPriv;
             if (level == SnmpWrapper.SecLevel.noAuthNoPriv)
             {
                 _securityLevel = 1;
@@ -157,7 +157,7 @@ namespace TELBELIA.DRTool.BusinessLogic.Discovery.Models
             }
 
             // Only AES-128 keeps its name. Any other privacy protocol is stored as "DES".
-            SnmpWrapper.PrivProtocol priv = (SnmpWrapper.PrivProtocol)snmpParams[SNMP_V3_ENCRYPTION];
+            SnmpWrapper.PrivProtocol priv = snmpParams[SNMP_V3_ENCRYPTION] != null ? (SnmpWrapper.PrivProtocol)snmpParams[SNMP_V3_ENCRYPTION] : SnmpWrapper.PrivProtocol.S_DES;
             if (priv == SnmpWrapper.PrivProtocol.S_AES_128)
             {
                 _encryption = "AES";
@@ -167,7 +167,7 @@ namespace TELBELIA.DRTool.BusinessLogic.Discovery.Models
                 _encryption = "DES";
             }
 
-            SnmpWrapper.AuthProtocol auth = (SnmpWrapper.AuthProtocol)snmpParams[SNMP_V3_HASH];
+            SnmpWrapper.AuthProtocol auth = snmpParams[SNMP_V3_HASH] != null ? (SnmpWrapper.AuthProtocol)snmpParams[SNMP_V3_HASH] : SnmpWrapper.AuthProtocol.SHA;
             if (auth == SnmpWrapper.AuthProtocol.MD5)
             {
                 _hash = "MD5";
