@@ -219,6 +219,10 @@ namespace TELBELIA.DRTool.BusinessLogic.Registration.CommandCenter
                         {
                             deviceStatus.DetailedStatus = DetailedStatusEnum.NotRegistered;
                         }
+                        else
+                        {
+                            deviceStatus.RegistrationStatus = RegistrationStatusEnum.NotRegistered;
+                        }
                      }
                      break;
 
