@@ -274,6 +274,11 @@ namespace TELBELIA.DRTool.BusinessLogic.Registration.WcfClient
 			var url = string.Format(_deviceServicePath, "");
 			var stream = PostRequest(content, url, _token.AccessToken);
 
+			if (stream == null)
+			{
+				return false;
+			}
+
 			var result = XmlHelper.Deserialize<GenericResponseType, PostDevicesResponse>(stream);
 			Logger.Log.DebugFormat("ServerDeviceServiceWcfClient.UnregisterDevice: result = {0}", result);
 
@@ -310,6 +315,11 @@ namespace TELBELIA.DRTool.BusinessLogic.Registration.WcfClient
 			var url = string.Format(_deviceServicePath, "delete");
 			var stream = PostRequest(content, url, _token.AccessToken);
 
+			if (stream == null)
+			{
+				return false;
+			}
+
 			var result = XmlHelper.Deserialize<GenericResponseType, PostDevicesResponse>(stream);
 			Logger.Log.DebugFormat("ServerDeviceServiceWcfClient.UnregisterDevice: result = {0}", result);
 
@@ -342,6 +352,11 @@ namespace TELBELIA.DRTool.BusinessLogic.Registration.WcfClient
 			var content = GetPostDevicesRequest(_devices);
 			var url = string.Format(_deviceServicePath, "delete");
 			var stream = PostRequest(content, url, _token.AccessToken);
+
+			if (stream == null)
+			{
+				return false;
+			}
 
 			var result = XmlHelper.Deserialize<GenericResponseType, PostDevicesResponse>(stream);
 			Logger.Log.DebugFormat("ServerDeviceServiceWcfClient.UnregisterDevice: result = {0}", result);
