@@ -16,8 +16,8 @@ namespace TELBELIA.DRTool.BusinessLogic.TestConnection
     public class DiagnosticHelper : IDiagnosticHelper
     {
         /// <summary>
-        /// True whenever Send returns a reply, whatever its status, so an unreachable host that
-        /// times out still counts as pingable; only exceptions give false.
+        /// True only when Send returns a reply with Success status; a timeout, another failure
+        /// status or an exception gives false.
         /// </summary>
         public static bool IsUrlPingable(string ip)
         {
@@ -25,7 +25,7 @@ namespace TELBELIA.DRTool.BusinessLogic.TestConnection
             {
                 var pingSender = new Ping();
 
-                return pingSender.Send(ip) != null;
+                return pingSender.Send(ip)?.Status == IPStatus.Success;
             }
             catch (Exception ex)
             {
