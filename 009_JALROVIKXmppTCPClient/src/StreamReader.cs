@@ -142,6 +142,17 @@ namespace JALROVIK.XmppTCPClient
         }
 
         /// <summary>
+        /// Joins the rest of the first input frame with the next one
+        /// </summary>
+        private void JoinFrames()
+        {
+            byte[] joined = this.input.First().Skip(this.inputIndex).Concat(this.input.ElementAt(1)).ToArray();
+            InputNext();
+            InputNext();
+            this.input.AddFirst(joined);
+        }
+
+        /// <summary>
         /// Main read method
         /// </summary>
         public void ReadStart()
@@ -153,6 +164,7 @@ namespace JALROVIK.XmppTCPClient
                 {
                     superState = "out";
                     logger.DebugFormat("ReadStart() Need more Data");
+                    break;
                 }
                 if (superState == "continue")
                 {
@@ -254,6 +266,16 @@ namespace JALROVIK.XmppTCPClient
                                 ok = false;
                                 break;
                             }
+                        }
+                        if (ok && (this.inputIndex + rLength + 1) >= firstLength)
+                        {
+                            if (input.Count <= 1)
+                            {
+                                if (NeedMoreData != null) NeedMoreData();
+                                superState = "out";
+                                return;
+                            }
+                            JoinFrames();
                         }
                         if (ok && this.input.First()[this.inputIndex + rLength + 1] == CharToByte('>'))
                         {
@@ -359,8 +381,7 @@ namespace JALROVIK.XmppTCPClient
                                     }
                                     else
                                     {
-                                        this.inputIndex = 0;
-                                        InputNext();
+                                        JoinFrames();
                                     }
                                 }
 
@@ -404,8 +425,9 @@ namespace JALROVIK.XmppTCPClient
                     }
                     if (read == ' ')
                     {
-                        if (this.input.First()[this.inputIndex + 1] == CharToByte('/'))
+                        if (this.inputIndex + 1 < this.input.First().Length && this.input.First()[this.inputIndex] == CharToByte('/') && this.input.First()[this.inputIndex + 1] == CharToByte('>'))
                         {
+                            this.output.Push(this.input.First()[this.inputIndex++]);
                             this.output.Push(this.input.First()[this.inputIndex++]);
                             if (PacketReceived != null)
                             {
@@ -472,7 +494,7 @@ namespace JALROVIK.XmppTCPClient
             byte read = this.input.First()[this.inputIndex];
             logger.DebugFormat("StreamReader.IgnoreCapture(delimiterInput={1}) , (first) read={0}", DecodeFrom64(read), delimiterInput);
             this.output.Push(read);
-            do
+            while (read != delimiter)
             {
 
                 this.inputIndex++;
@@ -496,7 +518,7 @@ namespace JALROVIK.XmppTCPClient
                 read = this.input.First()[this.inputIndex];
                 logger.DebugFormat("StreamReader.IgnoreCapture(delimiterInput={1}), read={0}", DecodeFrom64(read), delimiterInput);
                 this.output.Push(read);
-            } while (read != delimiter);
+            }
             this.inputIndex++;
             state = ' ';
         }
@@ -569,11 +591,10 @@ namespace JALROVIK.XmppTCPClient
                 }
                 if (input.Count > 1)
                 {
-                    byte[] firstFrame = input.First();
                     input.RemoveFirst();
                     input.RemoveFirst();
                     input.AddFirst(nextInput.ToArray());
-                    input.AddFirst(firstFrame);
+                    inputIndex = 0;
                 }
                 else
                 {
