@@ -156,7 +156,7 @@ namespace JALROVIK.XmppTCPClient {
     }
 
     public void Send(string message, string id="") {
-      Debug(string.Format("XmppClientAsync Send(message={0}, id={1})",message,id));
+      Debug(string.Format("XmppClientAsync Send(length={0}, id={1})",message.Length,id));
       if(id == "") id = "write" + messageCounter++;
       byte[] outData = Encoding.UTF8.GetBytes(message);        
       try{
@@ -372,7 +372,7 @@ namespace JALROVIK.XmppTCPClient {
       switch(mechanism[mechanismValue])
       {
         case "PLAIN":
-          Send(string.Format("<auth xmlns='urn:ietf:params:xml:ns:xmpp-sasl' mechanism='PLAIN'>{0}=</auth>", EncodeTo64(string.Format("\0{0}\0{1}", username, password))), "sasl_7");
+          Send(string.Format("<auth xmlns='urn:ietf:params:xml:ns:xmpp-sasl' mechanism='PLAIN'>{0}</auth>", EncodeTo64(string.Format("\0{0}\0{1}", username, password))), "sasl_7");
           return true;
         case "DIGEST-MD5":
           Send(string.Format("<auth xmlns='urn:ietf:params:xml:ns:xmpp-sasl' mechanism='DIGEST-MD5'/>"), "sasl_3");
@@ -526,6 +526,7 @@ namespace JALROVIK.XmppTCPClient {
         }
       }catch(Exception){
         logger.DebugFormat("TDRS::XmppClientAsync ConnectedCallback::Failed to establish initial connection");
+        if(Disconnected != null) Disconnected(server, port, username, realm, resource);
       }
 
     }
@@ -545,6 +546,7 @@ namespace JALROVIK.XmppTCPClient {
       int bytesRead;
       try{
         bytesRead = stream.EndRead(asyncResult);
+        Array.Resize(ref data, bytesRead);
         var temp = Encoding.UTF8.GetString(data); 
 
         logger.DebugFormat("XmppClientAsync.ReadCallback():: data={0}",temp);
