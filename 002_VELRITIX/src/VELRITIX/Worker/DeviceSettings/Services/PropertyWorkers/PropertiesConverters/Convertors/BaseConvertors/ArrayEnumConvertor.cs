@@ -30,6 +30,12 @@ namespace VELRITIX.Worker.DeviceSettings.Services.PropertyWorkers.PropertiesConv
 
             // The stored value is read as a JSON array of T.
             var items = JsonHelpers.CreateFromJsonString<List<T>>(value.ToString());
+            if (items == null)
+            {
+                Logger.Log.Error("ArrayEnumConvertor.CreateSetValue parsed value is null");
+                return null;
+            }
+
             var deviceValue = new List<string>();
 
             foreach (T item in items)
