@@ -1,5 +1,5 @@
 // Replacement for the SmartThreadPool library (Amib.Threading), which no package registry serves.
-// Only the members that 001_FenvevoCore's EventManager calls: a pool that runs queued work items on
+// Only the members that the Core's EventManager calls: a pool that runs queued work items on
 // the framework's thread pool, within its maximum of threads, until it is shut down.
 using System;
 using System.Threading;

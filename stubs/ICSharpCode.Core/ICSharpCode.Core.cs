@@ -1,5 +1,5 @@
 // Stand-in for ICSharpCode.Core (the SharpDevelop core), which no package registry serves.
-// Only the members that 001_FenvevoCore calls: a property store kept and saved as XML, neutral
+// Only the members that the Core (Fenvevo.Core) calls: a property store kept and saved as XML, neutral
 // string resources, the core start-up and an add-in tree with no add-ins loaded.
 using System;
 using System.Collections.Generic;

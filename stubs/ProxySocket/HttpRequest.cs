@@ -1,5 +1,5 @@
 // Replacement for the HTTP-over-SOCKS request classes of the SOCKS client library that
-// 001_FenvevoCore/src/Proxy uses (see ProxySocket.cs). Only the members that ProxyManager,
+// Fenvevo.Core.Proxy uses (see ProxySocket.cs). Only the members that ProxyManager,
 // WebRequestExtentionMethods and SoapClientService call: one HTTP/1.1 exchange per request,
 // through the ProxySocket that the request's SOCKS proxy describes.
 using System;

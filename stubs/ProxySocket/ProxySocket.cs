@@ -1,4 +1,4 @@
-// Replacement for the SOCKS client library that 001_FenvevoCore/src/Proxy was built with (its
+// Replacement for the SOCKS client library that Fenvevo.Core.Proxy was built with (its
 // AuthMethod/AuthNone remain there); no package registry serves one. Only the members the Proxy
 // folder and the TCP adaptor call: a Socket that connects through a SOCKS4(a) or SOCKS5 proxy.
 using System;
