@@ -313,7 +313,7 @@ namespace JALROVIK.XmppTCPClient
 
                     logger.DebugFormat("StreamReader.ReadContinue() over here");
                     logger.DebugFormat("StreamReader.ReadContinue() first frame length: {0}", this.input.First().Length);
-                    read = DecodeFrom64(this.input.First()[this.inputIndex]);
+                    read = DecodeUtf8(this.input.First()[this.inputIndex]);
                     logger.DebugFormat("StreamReader.ReadContinue() read={0}", read);
                     this.output.Push(this.input.First()[this.inputIndex++]);
 
@@ -334,7 +334,7 @@ namespace JALROVIK.XmppTCPClient
                             if (tagCount == 0)
                             {
                                 output.TryPeek(out disard);
-                                if (DecodeFrom64(disard) == '/')
+                                if (DecodeUtf8(disard) == '/')
                                 {
                                     this.output.Push(this.input.First()[this.inputIndex]);
                                     if (PacketReceived != null)
@@ -440,7 +440,7 @@ namespace JALROVIK.XmppTCPClient
                         rootTag.RemoveAt(0);
                         rootTag.Reverse();
                         rootTag.RemoveAt(0);
-                        string value = DecodeFrom64(rootTag.ToArray());
+                        string value = DecodeUtf8(rootTag.ToArray());
                         //if the value is not one of the acceptedTags then do exit
                         if (!acceptTags.ContainsKey(value) || !acceptTags[value] || value.IndexOf("stream:error") != -1)
                         {
@@ -481,7 +481,7 @@ namespace JALROVIK.XmppTCPClient
                     if (NeedMoreData != null)
                     {
                         NeedMoreData();
-                        logger.DebugFormat("IgnoreCapture() need more data 2 (only 1 or less input frames available)::frame_count={1}; char_of_last={0}", DecodeFrom64(this.input.First()[this.input.First().Length - 1]), input.Count);
+                        logger.DebugFormat("IgnoreCapture() need more data 2 (only 1 or less input frames available)::frame_count={1}; char_of_last={0}", DecodeUtf8(this.input.First()[this.input.First().Length - 1]), input.Count);
                     }
                     return;
                 }
@@ -492,7 +492,7 @@ namespace JALROVIK.XmppTCPClient
                 }
             }
             byte read = this.input.First()[this.inputIndex];
-            logger.DebugFormat("StreamReader.IgnoreCapture(delimiterInput={1}) , (first) read={0}", DecodeFrom64(read), delimiterInput);
+            logger.DebugFormat("StreamReader.IgnoreCapture(delimiterInput={1}) , (first) read={0}", DecodeUtf8(read), delimiterInput);
             this.output.Push(read);
             while (read != delimiter)
             {
@@ -505,7 +505,7 @@ namespace JALROVIK.XmppTCPClient
                     if (input.Count <= 1)
                     {
                         if (NeedMoreData != null) NeedMoreData();
-                        logger.DebugFormat("IgnoreCapture() need more data 3 (only 1 or less input frames available)::frame_count={1}; char_of_last={0}", DecodeFrom64(this.input.First()[this.input.First().Length - 1]), input.Count);
+                        logger.DebugFormat("IgnoreCapture() need more data 3 (only 1 or less input frames available)::frame_count={1}; char_of_last={0}", DecodeUtf8(this.input.First()[this.input.First().Length - 1]), input.Count);
                         return;
                     }
                     else
@@ -516,7 +516,7 @@ namespace JALROVIK.XmppTCPClient
                     }
                 }
                 read = this.input.First()[this.inputIndex];
-                logger.DebugFormat("StreamReader.IgnoreCapture(delimiterInput={1}), read={0}", DecodeFrom64(read), delimiterInput);
+                logger.DebugFormat("StreamReader.IgnoreCapture(delimiterInput={1}), read={0}", DecodeUtf8(read), delimiterInput);
                 this.output.Push(read);
             }
             this.inputIndex++;
@@ -528,7 +528,7 @@ namespace JALROVIK.XmppTCPClient
         /// </summary>
         /// <param name="bytes"></param>
         /// <returns>char of byte</returns>
-        private char DecodeFrom64(byte bytes)
+        private char DecodeUtf8(byte bytes)
         {
             byte[] byteArray = new byte[1];
             byteArray[0] = bytes;
@@ -536,7 +536,7 @@ namespace JALROVIK.XmppTCPClient
         }
 
 
-        private string DecodeFrom64(byte[] bytes)
+        private string DecodeUtf8(byte[] bytes)
         {
             return Encoding.UTF8.GetString(bytes);
         }
@@ -562,7 +562,7 @@ namespace JALROVIK.XmppTCPClient
             logger.Debug("StreamReader.FinalOutput() entered");
             initialOutput.Reverse();
             byte[] finalOutput = initialOutput.ToArray();
-            logger.DebugFormat("StreamReader.FinalOutput() The final output value is: {0}", DecodeFrom64(finalOutput));
+            logger.DebugFormat("StreamReader.FinalOutput() The final output value is: {0}", DecodeUtf8(finalOutput));
             return finalOutput;
         }
 

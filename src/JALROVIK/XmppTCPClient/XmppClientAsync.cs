@@ -70,7 +70,7 @@ namespace JALROVIK.XmppTCPClient {
 
     private void streamReader_PacketReceived(byte[] response, int length) {
         if (response == null) return;
-        string decoded = DecodeFrom64(response);
+        string decoded = DecodeUtf8(response);
 
         // deal with the error packet
         if(length == 3 && decoded == "err"){
@@ -99,7 +99,7 @@ namespace JALROVIK.XmppTCPClient {
               }
           }else{
             if(PacketReceived != null){
-              PacketReceived(DecodeFrom64(response), "");
+              PacketReceived(DecodeUtf8(response), "");
             }
           }
         }
@@ -257,7 +257,7 @@ namespace JALROVIK.XmppTCPClient {
           break;
           case 3: //Case 3 checks the mechanisms that the Server supports
             XmlDocument doc = new XmlDocument();            
-            string mechanisms = DecodeFrom64(data); 
+            string mechanisms = DecodeUtf8(data); 
             try{
             //Shifting the response from Server to XmlDocument
             using(StringReader sr = new StringReader ( mechanisms ))
@@ -285,7 +285,7 @@ namespace JALROVIK.XmppTCPClient {
           break;
           case 5:
             doc = new XmlDocument { XmlResolver = null };
-            string response = DecodeFrom64(data);
+            string response = DecodeUtf8(data);
             try{
               doc.LoadXml(response);
             }catch{
@@ -322,7 +322,7 @@ namespace JALROVIK.XmppTCPClient {
           case 7:
             doc = new XmlDocument { XmlResolver = null };
             try{
-              doc.LoadXml(DecodeFrom64(data));
+              doc.LoadXml(DecodeUtf8(data));
             }catch(Exception e){
               logger.DebugFormat("XmppClientAsync.StartSASL() Loading data in as XML failed: {0}", e.Message);
               TryConnect();
@@ -342,7 +342,7 @@ namespace JALROVIK.XmppTCPClient {
           case 9:
             doc = new XmlDocument { XmlResolver = null };
             try{
-              doc.LoadXml(DecodeFrom64(data));
+              doc.LoadXml(DecodeUtf8(data));
             }catch(Exception e){
               logger.DebugFormat("XmppClientAsync.StartSASL() Loading data in as XML failed: {0}", e.Message);
               TryConnect();
@@ -401,7 +401,7 @@ namespace JALROVIK.XmppTCPClient {
         break;
         case 3:
           try{
-            hold = DecodeFrom64(data);
+            hold = DecodeUtf8(data);
           }catch(Exception e){
             logger.DebugFormat("XmppClientAsync.StartSASL() Loading data in as XML failed: {0}", e.Message);
             TryConnect();
@@ -487,7 +487,7 @@ namespace JALROVIK.XmppTCPClient {
       return Encoding.UTF8.GetString(Convert.FromBase64String(message));
     }
 
-    string DecodeFrom64(byte[] bytes) {
+    string DecodeUtf8(byte[] bytes) {
       if(bytes == null) return "";
       return Encoding.UTF8.GetString(bytes);
     }
