@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Text;
+using System.Threading;
 using Fenvevo.Core.Adaptors;
 using Fenvevo.Core.Adaptors.Interfaces;
 using Fenvevo.Core.Adaptors.Snmp;
@@ -131,6 +132,41 @@ namespace DRTool.Tests
             Assert.Equal(OperationStatus.ConnectionProblem, refused.OpStatus);
             Assert.Equal(OperationStatus.ConnectionProblem, nobody.OpStatus);
             Assert.Empty(nobody.Vblist);
+        }
+
+        /// <summary>
+        /// Collects the addresses whose replies reach one asynchronous request's listener.
+        /// </summary>
+        private class Replies : ISnmpListener
+        {
+            public readonly List<string> Addresses = new List<string>();
+
+            public void onSNMPResponse(SnmpData data)
+            {
+                lock (Addresses)
+                    Addresses.Add(data.RemoteAddress.ToString());
+            }
+
+            public void onClose(int reqid)
+            {
+            }
+        }
+
+        [Fact]
+        public void AsyncReplyReachesOnlyTheListenerOfItsRequest()
+        {
+            ISnmpAdaptor adaptor = Adaptor();
+            var unanswered = new Replies();
+            var answered = new Replies();
+
+            // No agent answers at 127.0.0.9; the request after it carries the next request id.
+            adaptor.SendGet(new SnmpTarget(TargetInfo("127.0.0.9")), SysName, unanswered);
+            adaptor.SendGet(new SnmpTarget(TargetInfo("127.0.0.2")), SysName, answered);
+            Thread.Sleep(1000);
+            adaptor.StopAsyncSessions();
+
+            Assert.Empty(unanswered.Addresses);
+            Assert.Equal(new[] { "127.0.0.2" }, answered.Addresses);
         }
 
         [Fact]

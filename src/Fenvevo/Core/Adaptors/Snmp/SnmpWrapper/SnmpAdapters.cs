@@ -548,8 +548,9 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
         }
 
         /// <summary>
-        /// Native callback for all sessions. A received message goes to the first listener whose
-        /// request id equals requid or is one less than it. A message with requid 0 goes to a
+        /// Native callback for all sessions. A received message goes to the listener of its own
+        /// session (the hash code that Open stored in pMagic) whose request id equals requid, or else
+        /// whose request id is one less than it. A message with requid 0 goes to a
         /// listener of the session whose hash code was stored in pMagic by Open. Other operations
         /// and unmatched messages are dropped, and the return is always 0.
         /// </summary>
@@ -566,10 +567,10 @@ namespace Fenvevo.Core.Adaptors.Snmp.SnmpWrapper
                     foreach (ListenerKey key in listeners.Keys)
                     {
                         // For example, a listener registered under id 41 receives replies carrying
-                        // id 41 or 42.
-                        if (requid != 0 &&
+                        // id 41, or 42 when no listener of its session waits for 42.
+                        if (requid != 0 && key.Session.GetHashCode().Equals((int)Marshal.ReadIntPtr(pMagic)) &&
                             (key.RequestId.Equals(requid) ||
-                            (key.RequestId + 1).Equals(requid)))
+                            (key.RequestId + 1).Equals(requid) && !listeners.ContainsKey(new ListenerKey(key.Session, requid))))
                         {
                             listeners[key].OnAsyncResponse(response);
                             log.DebugFormat("SnmpWrapper: Session: OnAsyncResponse({0}, pSession, {1}, pPDU, pMagic): Listener called by requid.", operation, requid); 
