@@ -40,7 +40,7 @@ namespace TELBELIA.DRTool.BusinessLogic.Registration
                 // require that we continue to treat it that way.
                 var status = _wsdl.IsDeviceRegistered();
                 Logger.Log.DebugFormat("RegistrationServiceWsdlWithCCFallback.Initialize(): ip={0} _wsdl.IsDeviceRegistered={1}", _device.IpAddress, status);
-                if (status.RegistrationStatus == RegistrationStatusEnum.Off &&
+                if (status.RegistrationStatus == RegistrationStatusEnum.Registered &&
                     status.DetailedStatus != DetailedStatusEnum.Undefined) {
                     result = DetailedStatusEnum.AlreadyInitialized;
                 }
