@@ -167,12 +167,11 @@ namespace TELBELIA.DRTool.BusinessLogic.TestConnection
             // With no successful replies the response times stay at their defaults.
             if (timeResult.Any())
             {
-                // TimeSpan.Seconds is only the whole-seconds part, so a 250 ms reply counts as 0
-                // and times under one second all read as zero.
-                result.ResponseLast = timeResult.Last().Seconds;
-                result.ResponseMax = timeResult.Max(o => o.Seconds);
-                result.ResponseMin = timeResult.Min(o => o.Seconds);
-                result.ResponseAvr = Convert.ToInt32(timeResult.Average(o => o.Seconds));
+                // Response times are whole milliseconds.
+                result.ResponseLast = (int)timeResult.Last().TotalMilliseconds;
+                result.ResponseMax = timeResult.Max(o => (int)o.TotalMilliseconds);
+                result.ResponseMin = timeResult.Min(o => (int)o.TotalMilliseconds);
+                result.ResponseAvr = Convert.ToInt32(timeResult.Average(o => o.TotalMilliseconds));
             }
         }
     }
