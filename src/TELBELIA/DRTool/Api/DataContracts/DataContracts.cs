@@ -1114,9 +1114,11 @@ namespace TELBELIA.DRTool.Api.DataContracts
         public string UploadTime {
             get 
             {
-                // The stored value must be a whole number of seconds counted from 1970-01-01.
-                // Int64.Parse throws if it is null, empty or not numeric, so reading this property
-                // fails until a parseable value has been set.
+                // The stored value is a whole number of seconds counted from 1970-01-01; a null or
+                // empty one (never set, or sent empty) is given back as it is. Int64.Parse throws if
+                // the value is not numeric.
+                if (String.IsNullOrEmpty(_uploadTime))
+                    return _uploadTime;
                 var start = new DateTime(1970, 1, 1);
                 // For example, "86400" adds one day and gives 1970-01-02 00:00, which is then
                 // shifted to the machine's local time zone.
