@@ -306,6 +306,7 @@ namespace Fenvevo.Core.Services.Soap.DeviceSettingManagement.DeviceSettings {
         
         private READ_WRITE_TYPE read_writeField;
         
+        [System.Xml.Serialization.XmlElementAttribute("id_card_copy_layout")]
         public ID_CARD_COPY_LAYOUT_TYPE[] id_card_copy_layout {
             get {
                 return this.id_card_copy_layoutField;
